@@ -1,0 +1,6 @@
+namespace AgendaMaster
+{
+    partial class ThisAddIn
+    {
+    }
+}
