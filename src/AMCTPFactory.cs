@@ -15,6 +15,7 @@ namespace AgendaMaster
         public MSPPT.Presentation OPresentation { get; set; }
         public MSPPT.DocumentWindow ODW { get; set; }
         public AMControl OAMControl { get; set; }
+        public CustomTaskPane OCTP { get; set; }
         public bool PauseRefresh { get; set; }
         public bool PresentationTagsUpdate { get; set; }
         public bool DesignLayoutsRefresh { get; set; }

@@ -658,7 +658,7 @@ namespace AgendaMaster
         }
 
 
-        public void AMStatistics_Add(string classname, string functionName, int slidenumber)
+        public void AMStatistics_Add(string classname, string functionName, int slidenumber = 0)
         {
             // Each call adds one entry; nothing in this method limits the list size.
             amStatistics.Add(new AMStatistics(classname, functionName, slidenumber));

@@ -16,7 +16,7 @@ namespace AgendaMaster
         /// </summary>
         public void AMStatistics_CreateSlide()
         {
-            Application amApp1 = Globals.ThisAddIn.Application;
+            Microsoft.Office.Interop.PowerPoint.Application amApp1 = Globals.ThisAddIn.Application;
             Presentation amPre1 = Globals.ThisAddIn.Application.ActivePresentation;
             Slide amS1 = Globals.ThisAddIn.Application.ActiveWindow.View.Slide;
             Shape oCurrentSlideShape;

@@ -4,7 +4,6 @@ using System.Linq;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 using Office = Microsoft.Office.Core;
 using System.Windows.Forms;
-using CustomUIEditor;
 using AgendaMaster.AMClasses;
 using System.ComponentModel.DataAnnotations;
 using Image = System.Drawing.Image;
@@ -13,7 +12,6 @@ namespace AgendaMaster
 {
     public partial class AMControl : UserControl
     {
-        public PowerPoint.CustomLayout oLayout_EmptySlide;
 
         private void btnCreateSlides_Click(object sender, EventArgs e)
         {

@@ -10,7 +10,6 @@ namespace AgendaMaster
 {
     public partial class AMControl : UserControl
     {        
-        private System.Windows.Forms.Label licenseInformation;
 
         /// <summary>
         /// Refresh of AgendaMaster

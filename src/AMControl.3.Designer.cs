@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.PowerPoint;
 using Application = Microsoft.Office.Interop.PowerPoint.Application;
-using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using System.ComponentModel;
 
 namespace AgendaMaster

@@ -358,7 +358,7 @@ namespace AgendaMaster
         /// <summary>
         /// Both null and any value whose ToString() is empty return sDefault.
         /// </summary>
-        public string IsString(object sString, string sDefault)
+        public string IsString(object sString, string sDefault = "")
         {
             if (sString == null || sString.ToString() == "")
             {

@@ -1,29 +1,13 @@
-using AgendaMaster.Businesslogic;
-using AgendaMaster.DataAccess;
 using System.Drawing;
 using System.Windows.Forms;
 using System;
 using System.Linq;
-using DocumentFormat.OpenXml.Packaging;
 using Microsoft.Office.Core;
 
 using PPT = Microsoft.Office.Interop.PowerPoint;
 using alias = Microsoft.Office.Interop.PowerPoint;
-using DocumentFormat.OpenXml.Presentation;
 using System.Drawing.Text;
-using DocumentFormat.OpenXml.Office2013.Excel;
-using DocumentFormat.OpenXml.Drawing;
-using DocumentFormat.OpenXml.Office2010.Excel;
-using DocumentFormat.OpenXml.Office2013.PowerPoint;
-using DocumentFormat.OpenXml;
 using AgendaMaster.Properties;
-using static AgendaMaster.Functions.clsTools;
-using static AgendaMaster.Variables.clsVariables;
-using static AgendaMaster.Functions.clsLicensing;
-using static AgendaMaster.Functions.clsStyle;
-using static AgendaMaster.Functions.clsPresentations;
-using static AgendaMaster.Functions.clsDownloads;
-using DocumentFormat.OpenXml.Drawing.Charts;
 
 namespace AgendaMaster
 {

@@ -13,7 +13,6 @@ using sVNb = System.Windows.Forms;
 using sVTg = System.Drawing;
 using VAS = AgendaMaster.AMClasses;
 using VSA = System.Diagnostics;
-using VTT = Microsoft.VisualStudio.Tools.Applications.Runtime;
 using m3e = Microsoft.Office.Tools;
 using s3T = System.Threading.Tasks;
 
@@ -243,7 +242,7 @@ namespace AgendaMaster
         /// sAgendaPoint is not read here. Every caller passes sGotoText as sGotoAddressType, so
         /// that text ends up both in the SubAddress and in the screen tip.
         /// </summary>
-        public void setHyperlinks(VDV.Shape oShape, string sAgendaPoint, string sGotoText, Int64 iSlideGotoIndex, Int64 iSlideGotoId, string sGotoAddressType)
+        public void setHyperlinks(VDV.Shape oShape, string sAgendaPoint, string sGotoText, System.Int64 iSlideGotoIndex, System.Int64 iSlideGotoId, string sGotoAddressType)
         {
             AMStatistics_Add("AMHyperlinks", "setHyperlinks", 0);
             VDV.ActionSetting actionSettings = oShape.ActionSettings[VDV.PpMouseActivation.ppMouseClick];

@@ -7,9 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using AgendaMaster.Properties;
 using Microsoft.Office.Core;
-using AgendaMaster.AMData;
 
-using AgendaMaster.AMLog;
 
 namespace AgendaMaster
 {

@@ -2,7 +2,6 @@ using System;
 
 using Office = Microsoft.Office.Core;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
-using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Windows.Forms;
 

@@ -3,7 +3,6 @@ using System.Linq;
 
 using Office = Microsoft.Office.Core;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
-using Excel = Microsoft.Office.Interop.Excel;
 
 using System.Windows.Forms;
 

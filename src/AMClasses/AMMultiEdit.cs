@@ -10,7 +10,7 @@ namespace AgendaMaster.AMClasses
     public partial class AMMultiEdit : Form
     {
         
-        private static AMClasses.AMControl amControl { get; set; }
+        private static AMControl amControl { get; set; }
         private static Microsoft.Office.Interop.PowerPoint.Presentation oPresentation { get; set; }
         private static List<AMSlideTags> amSlideTags { get; set; }
         private static List<AMPresentationTags> AMPresentationTags { get; set; }
@@ -21,7 +21,7 @@ namespace AgendaMaster.AMClasses
         /// this dialog shares them. The custom column's name and on/off switch come from the first
         /// presentation tag.
         /// </summary>
-        public AMMultiEdit(AMClasses.AMControl amControl, Presentation AMControl_oPresentation, List<AMPresentationTags> AMControl_amPresentationTags, List<AMSlideTags> AMControl_amSlideTags)
+        public AMMultiEdit(AMControl amControl, Presentation AMControl_oPresentation, List<AMPresentationTags> AMControl_amPresentationTags, List<AMSlideTags> AMControl_amSlideTags)
         {
             InitializeComponent();
             AMMultiEdit_DataGrid.DefaultCellStyle.SelectionBackColor = System.Drawing.ColorTranslator.FromHtml("#D6442D");
@@ -65,7 +65,7 @@ namespace AgendaMaster.AMClasses
         public void AMMultiEdit_FillList(int selectRowIndex, bool selectRow, int showAdditionalRows)
         {
             AMCTPFactory amCTPFactory = new AMCTPFactory();
-            AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+            AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
             int dataGridIndex = 0;
             string agendaPointNumber = "";
             string agendaPointDescription = "";
@@ -211,13 +211,13 @@ namespace AgendaMaster.AMClasses
         {
 
             AMCTPFactory amCTPFactory = new AMCTPFactory();
-            AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+            AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
 
             if (direction == -1)
             {
                 for (int i = 0; i < itemsToMove; i++)
                 {
-                    AMClasses.AMSlideTags amSlideTags_MoveUp = amSlideTags[oldIndex + i];
+                    AMSlideTags amSlideTags_MoveUp = amSlideTags[oldIndex + i];
                     amSlideTags.RemoveAt(oldIndex + i);
                     amSlideTags.Insert(newIndex + i, amSlideTags_MoveUp);
                 }
@@ -226,7 +226,7 @@ namespace AgendaMaster.AMClasses
             {
                 for (int i = itemsToMove; i >= 0; i--)
                 {
-                    AMClasses.AMSlideTags amSlideTags_MoveUp = amSlideTags[oldIndex + i];
+                    AMSlideTags amSlideTags_MoveUp = amSlideTags[oldIndex + i];
                     amSlideTags.RemoveAt(oldIndex + i);
                     amSlideTags.Insert(oldIndex, amSlideTags_MoveUp);
                 }
@@ -620,7 +620,7 @@ namespace AgendaMaster.AMClasses
         private void btnMultiEdit_Update_Click(object sender, EventArgs e)
         {
             AMCTPFactory amCTPFactory = new AMCTPFactory();
-            AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+            AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
             // The edited list is written back to the add-in's per-presentation store before the
             // slides move, so the refresh below works from the new order.
             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags = amSlideTags;
@@ -650,7 +650,7 @@ namespace AgendaMaster.AMClasses
             if (AMMultiEdit_DataGrid["AgendaSlideType", selectedRowIndex].Value.ToString() == "Agenda")
             {
                 AMCTPFactory amCTPFactory = new AMCTPFactory();
-                AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+                AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
                 amSlideTagsIndex = Convert.ToInt32(AMMultiEdit_DataGrid["amSlidetagsIndex", selectedRowIndex].Value);
                 int amSlideTagsAgendaPointLevel = Convert.ToInt32(AMMultiEdit_DataGrid["AgendaPointType_Level", selectedRowIndex].Value);
 
@@ -696,7 +696,7 @@ namespace AgendaMaster.AMClasses
             if (AMMultiEdit_DataGrid["AgendaSlideType", selectedRowIndex].Value.ToString() == "Agenda")
             {
                 AMCTPFactory amCTPFactory = new AMCTPFactory();
-                AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+                AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
 
                 if (AMMultiEdit_DataGrid["AgendaPointType", selectedRowIndex].Value.ToString() == "Sub")
                 {
@@ -789,7 +789,7 @@ namespace AgendaMaster.AMClasses
         private void AMMultiEdit_DataGrid_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             AMCTPFactory amCTPFactory = new AMCTPFactory();
-            AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+            AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
 
             int amSlidetagsIndex = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", e.RowIndex].Value);
 
@@ -819,7 +819,7 @@ namespace AgendaMaster.AMClasses
         private void AMMultiEdit_DataGrid_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             AMCTPFactory amCTPFactory = new AMCTPFactory();
-            AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+            AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
 
             if (AMMultiEdit_DataGrid["AgendaSlideType", e.RowIndex].Value.ToString() == "Agenda")
             {
@@ -849,7 +849,7 @@ namespace AgendaMaster.AMClasses
         private void AMMultiEdit_DataGrid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             AMCTPFactory amCTPFactory = new AMCTPFactory();
-            AMClasses.AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+            AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
 
             if (e.ColumnIndex == SetSlideTitle_Manually_Main.Index && !(e.RowIndex == -1))
             {

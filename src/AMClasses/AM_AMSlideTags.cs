@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Microsoft.Office.Interop.PowerPoint;
-using static AgendaMaster.functions;
 using Microsoft.Office.Core;
 using Microsoft.VisualBasic;
 using AgendaMaster.AMClasses;

@@ -79,7 +79,7 @@ namespace AgendaMaster.AMClasses
                 pPresentation.Slides.FindBySlideID(itemForMoveId).MoveTo(nextPosition);
                 nextPosition++;
 
-                foreach (AMClasses.AMSlideTags t in Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags)
+                foreach (AMSlideTags t in Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags)
                 {
                     // Agenda and contents slides are placed only through their own grid rows, so
                     // here they are skipped and only sub-slides are moved.
@@ -99,7 +99,7 @@ namespace AgendaMaster.AMClasses
             // The refresh, tag sync and section rebuild run only after every move, so they see the
             // final slide order.
             amControl.AMRefresh(true);
-            amControl.AMSlideTags_SyncList(pPresentation, true, false, false, false);
+            amControl.AMSlideTags_SyncList(pPresentation, true, false, false, false, false);
             amControl.manageSections(pPresentation, pPresentation.Slides[1]);
         }
 

@@ -6,7 +6,7 @@ using Microsoft.Office.Core;
 using Microsoft.Office.Interop.PowerPoint;
 
 
-namespace FenmeLix
+namespace AgendaMaster
 {
     public partial class AMControl : UserControl
     {
@@ -612,11 +612,11 @@ namespace FenmeLix
         #region TitleSettings
         private void cbSetSlideTitle_Manually_Main_CheckedChanged(object sender, EventArgs e)
         {
-            txtSlideTitleMain_Slide.Enabled = AMSlideTags_SlideTitleField(cbSetSlideTitle_ByFenmeLix_Main.Checked, cbSetSlideTitle_Manually_Main.Checked);
+            txtSlideTitleMain_Slide.Enabled = AMSlideTags_SlideTitleField(cbSetSlideTitle_ByAgendaMaster_Main.Checked, cbSetSlideTitle_Manually_Main.Checked);
             // When the title is set by FenmeLix and not by hand, the source title is copied into
             // the field, but only when the source is not empty, so an empty source never wipes an
             // existing title.
-            if(cbSetSlideTitle_ByFenmeLix_Main.Checked == true && cbSetSlideTitle_Manually_Main.Checked == false &&txtSlideTitleMain_Slide_FromSource.Text != "")
+            if(cbSetSlideTitle_ByAgendaMaster_Main.Checked == true && cbSetSlideTitle_Manually_Main.Checked == false &&txtSlideTitleMain_Slide_FromSource.Text != "")
             {
                 txtSlideTitleMain_Slide.Text = txtSlideTitleMain_Slide_FromSource.Text;
             }
@@ -625,8 +625,8 @@ namespace FenmeLix
 
         private void cbSetSlideTitle_Manually_Sub_CheckedChanged(object sender, EventArgs e)
         {
-            txtSlideTitleSub_Slide.Enabled = AMSlideTags_SlideTitleField(cbSetSlideTitle_ByFenmeLix_Sub.Checked, cbSetSlideTitle_Manually_Sub.Checked);
-            if (cbSetSlideTitle_ByFenmeLix_Sub.Checked == true && cbSetSlideTitle_Manually_Sub.Checked == false && txtSlideTitleSub_Slide_FromSource.Text != "")
+            txtSlideTitleSub_Slide.Enabled = AMSlideTags_SlideTitleField(cbSetSlideTitle_ByAgendaMaster_Sub.Checked, cbSetSlideTitle_Manually_Sub.Checked);
+            if (cbSetSlideTitle_ByAgendaMaster_Sub.Checked == true && cbSetSlideTitle_Manually_Sub.Checked == false && txtSlideTitleSub_Slide_FromSource.Text != "")
             {
                 txtSlideTitleSub_Slide.Text = txtSlideTitleSub_Slide_FromSource.Text;
             }

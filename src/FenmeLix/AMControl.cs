@@ -8,7 +8,6 @@ using System.Runtime;
 using System.Windows.Forms;
 
 using PPTools = Microsoft.Office.Interop.PowerPoint;
-using VBIDE = Microsoft.Vbe.Interop;
 
 using System.Diagnostics;
 
@@ -21,7 +20,7 @@ using Microsoft.Win32;
 
 
 
-namespace FenmeLix
+namespace AgendaMaster
 {
     public partial class AMControl : UserControl
     {
@@ -660,7 +659,7 @@ namespace FenmeLix
 
         private void btnPresentation_Settings_Menue_TechnicalInformation_Controls_ShowAMSlideTags_Click(object sender, EventArgs e)
         {
-            Form AMSlideTags_Form = new FenmeLix.AMClasses.AM_AMSlideTags(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags);
+            Form AMSlideTags_Form = new AMClasses.AM_AMSlideTags(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags);
 
             AMSlideTags_Form.Show();
         }
@@ -683,7 +682,7 @@ namespace FenmeLix
             AMCTPFactory amCTPFactory = new AMCTPFactory();
             AMControl AMContr = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
 
-            Form AMStatistic = new FenmeLix.AMClasses.AMStatistic_Form(ref amStatistics);
+            Form AMStatistic = new AMClasses.AMStatistic_Form(ref amStatistics);
             AMStatistic.Show();
 
         }

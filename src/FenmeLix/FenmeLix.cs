@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 
-namespace FenmeLix
+namespace AgendaMaster
 {
     /// <summary>
     /// Agenda and ToC settings for a single slide, along with counters that are filled while slides
@@ -265,7 +265,7 @@ namespace FenmeLix
         public bool AgendaSlideSettings_AgendaPointShowMainHeader { get; set; }
         public string AgendaSlideSettings_AgendaPointShowCurrentAgendaPoint { get; set; }
         public string AgendaSlideSettings_AgendaPointsPerSlide { get; set; }
-        public bool HeaderFooter_ManageByFenmeLix { get; set; }            // OptionManageHeaderFooterByFenmeLix                 
+        public bool HeaderFooter_ManageByAgendaMaster { get; set; }            // OptionManageHeaderFooterByFenmeLix                 
         public bool HeaderFooter_Footer { get; set; }
         public bool HeaderFooter_Footer_Show_Title { get; set; }
         public string HeaderFooter_FooterOnTitleSlides { get; set; }           // TextBoxPreviewFooterFormatTitle
@@ -301,7 +301,7 @@ namespace FenmeLix
         public bool HeaderFooter_DateTime_Show_Agenda { get; set; }    // OptionDateTimeShowAgenda
         public bool HeaderFooter_DateTime_Show_Content { get; set; }   // OptionDateTimeShowContent
         public bool HeaderFooter_DateTime_Show_Hidden { get; set; }    // OptionDateTimeShowHidden
-        public bool Watermark_ManageByFenmeLix { get; set; }               // OptionManageWatermarkByFenmeLix
+        public bool Watermark_ManageByAgendaMaster { get; set; }               // OptionManageWatermarkByFenmeLix
         public string Watermark_WatermarkText { get; set; }                    // TextWatermarkText
         public decimal Watermark_Left { get; set; }                            // updownLeft
         public decimal Watermark_Top { get; set; }                             // updownTop
@@ -369,7 +369,7 @@ namespace FenmeLix
             // NumberOfAgendaPointsPerSlide (default 10) on each slide. The two defaults differ, so
             // a conversion is needed wherever one feeds the other.
             AgendaSlideSettings_AgendaPointsPerSlide = "5";
-            HeaderFooter_ManageByFenmeLix = false;             // OptionManageHeaderFooterByFenmeLix                 
+            HeaderFooter_ManageByAgendaMaster = false;             // OptionManageHeaderFooterByFenmeLix                 
             HeaderFooter_Footer = true;
             HeaderFooter_Footer_Show_Title = false;
             // [[DURATION]] is a placeholder inside the footer text, and "\n" splits the footer
@@ -410,7 +410,7 @@ namespace FenmeLix
             HeaderFooter_DateTime_Show_Agenda = true;    // OptionDateTimeShowAgenda
             HeaderFooter_DateTime_Show_Content = true;   // OptionDateTimeShowContent
             HeaderFooter_DateTime_Show_Hidden = true;    // OptionDateTimeShowHidden
-            Watermark_ManageByFenmeLix = false;               // OptionManageWatermarkByFenmeLix
+            Watermark_ManageByAgendaMaster = false;               // OptionManageWatermarkByFenmeLix
             // The default watermark text is the [[CLASSIFICATION]] placeholder, which matches
             // MetaData_Classification ("Unclassified" by default).
             Watermark_WatermarkText = "[[CLASSIFICATION]]";                    // TextWatermarkText

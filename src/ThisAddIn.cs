@@ -1,0 +1,152 @@
+using System;
+using System.Collections.Generic;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
+
+namespace AgendaMaster
+{
+    public partial class ThisAddIn
+    {
+        // One entry per open presentation; amPresentationId is the index of the active one.
+        public List<AMPresentations> amPresentations;
+        public int amPresentationId;
+        // One entry per presentation window with its task pane; amCTP is the pane added or shown last.
+        public List<AMCTPFactory> amCTPs;
+        public Microsoft.Office.Tools.CustomTaskPane amCTP;
+        // Technical name -> display name of the hyperlink columns, filled by initializeHyperlinkDictionary.
+        public Dictionary<string, string> amHyperlinkShapes;
+
+        // Column ids of the agenda list: the technical names end the layout shape names
+        // (Main|Sub _ Header|Active|InActive _ <technical name>); index 8 is the custom column.
+        public string[] amShapeTechnicalNames = { "AgendaPointID", "AgendaPointDescription", "AgendaPointResponsible", "AgendaPointTimeSlot", "AgendaPointDuration", "AgendaPointSlideNo", "AgendaPointSlidesCount", "AgendaPointNoSubPoints", "AgendaPointCustomColumn" };
+        public string[] amShapeDisplayNames = { "ID", "Description", "Responsible", "TimeSlot", "Duration", "Slide No", "Slides Count", "No Sub Points", "Custom Column" };
+        public string[] amShapeSettings_Column = { "ID", "Description", "Responsible", "TimeSlot", "Duration", "Slide No", "Slides Count", "No Sub Points", "Custom Column" };
+        // Shape rows of a layout, in the order of AMLayouts.ArrShapeSettings_* dimension 0.
+        public string[] amShapeSettings_Type = { "Main_Header", "Sub_Header", "Main_Active", "Main_InActive", "Sub_Active", "Sub_InActive" };
+
+        // Set while the add-in handles a selection, so that the slides it selects itself don't re-enter.
+        private bool selectionHandling;
+
+        private void ThisAddIn_Startup(object sender, System.EventArgs e)
+        {
+            amPresentations = new List<AMPresentations>();
+            amCTPs = new List<AMCTPFactory>();
+            amHyperlinkShapes = new Dictionary<string, string>();
+
+            Application.AfterNewPresentation += Application_AfterPresentation;
+            Application.AfterPresentationOpen += Application_AfterPresentation;
+            Application.WindowActivate += Application_WindowActivate;
+            Application.SlideSelectionChanged += Application_SlideSelectionChanged;
+            Application.PresentationNewSlide += Application_PresentationNewSlide;
+            Application.PresentationSave += Application_PresentationSave;
+            Application.PresentationBeforeClose += Application_PresentationBeforeClose;
+            Application.PresentationCloseFinal += Application_PresentationCloseFinal;
+
+            if (Application.Windows.Count > 0)
+            {
+                Application_WindowActivate(Application.ActivePresentation, Application.ActiveWindow);
+            }
+        }
+
+        private void ThisAddIn_Shutdown(object sender, System.EventArgs e)
+        {
+        }
+
+        private void Application_AfterPresentation(PowerPoint.Presentation Pres)
+        {
+            // Presentations opened without a window (e.g. an agenda import) get no pane.
+            if (Pres.Windows.Count > 0)
+            {
+                Application_WindowActivate(Pres, Application.ActiveWindow);
+            }
+        }
+
+        /// <summary>
+        /// Makes the presentation of the window the add-in's current one and gives the window its pane.
+        /// </summary>
+        private void Application_WindowActivate(PowerPoint.Presentation Pres, PowerPoint.DocumentWindow Wn)
+        {
+            AMCTPFactory amCTPFactory = new AMCTPFactory();
+            amPresentationId = new AMPresentations().GetPresentation(Pres, Wn);
+            amCTPFactory.AddCTP(Pres, Wn, "AgendaMaster");
+
+            AMControl amControl = amCTPFactory.GetAMControl(Pres, Wn);
+            amControl.AMControl_Initialize("WindowActivate");
+            amControl.AMControl_Update();
+
+            Globals.Ribbons.AMRibbon.btnPauseRefresh.Checked = amCTPFactory.GetPauseRefreshStatus(Pres, Wn);
+        }
+
+        private void Application_SlideSelectionChanged(PowerPoint.SlideRange SldRange)
+        {
+            AMCTPFactory amCTPFactory = new AMCTPFactory();
+            AMControl amControl = amCTPFactory.GetAMControl(Application.ActivePresentation, Application.ActiveWindow);
+
+            if (selectionHandling || !AMValues.fireEvent || amControl == null || SldRange.Count == 0
+                || amCTPFactory.GetPauseRefreshStatus(Application.ActivePresentation, Application.ActiveWindow))
+            {
+                return;
+            }
+
+            PowerPoint.Slide oSlide = SldRange[1];
+            if (oSlide.SlideID != amControl.previousSelectedSlideId)
+            {
+                selectionHandling = true;
+                try
+                {
+                    amControl.previousSelectedSlideId = oSlide.SlideID;
+                    amControl.AMSlideTags_Edit_Slide(oSlide, "Event", "");
+                }
+                finally
+                {
+                    selectionHandling = false;
+                }
+            }
+        }
+
+        private void Application_PresentationNewSlide(PowerPoint.Slide Sld)
+        {
+            AMControl amControl = new AMCTPFactory().GetAMControl(Application.ActivePresentation, Application.ActiveWindow);
+            if (amControl != null)
+            {
+                amControl.SetDefaultValuesOnNewSlide(Sld);
+            }
+        }
+
+        /// <summary>
+        /// Writes the add-in's slide and presentation tags before the file is written, as the ribbon's Save does.
+        /// </summary>
+        private void Application_PresentationSave(PowerPoint.Presentation Pres)
+        {
+            AMControl amControl = new AMCTPFactory().GetAMControl(Pres, Application.ActiveWindow);
+            if (amControl != null)
+            {
+                amControl.AMSlideTags_WriteAll();
+                amControl.AMPresentationTags_WritePresentation(Pres, ref amPresentations[amPresentationId].amPresentationTags);
+            }
+        }
+
+        private void Application_PresentationBeforeClose(PowerPoint.Presentation Pres, ref bool Cancel)
+        {
+            new AMPresentations().CleanUpPresentations(Pres, false, amPresentationId);
+        }
+
+        private void Application_PresentationCloseFinal(PowerPoint.Presentation Pres)
+        {
+            new AMCTPFactory().CleanUpCTP();
+        }
+
+        #region VSTO generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InternalStartup()
+        {
+            this.Startup += new System.EventHandler(ThisAddIn_Startup);
+            this.Shutdown += new System.EventHandler(ThisAddIn_Shutdown);
+        }
+
+        #endregion
+    }
+}

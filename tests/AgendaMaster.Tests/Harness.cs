@@ -1,0 +1,147 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Office.Interop.PowerPoint;
+using Microsoft.Office.Tools;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AgendaMaster.Tests
+{
+    /// <summary>
+    /// Runs the add-in as the host program does: one UI thread with a message loop, the stand-in
+    /// application, and ThisAddIn loaded through the stand-in VSTO runtime. Message boxes and modal
+    /// forms are answered by a timer on that thread.
+    /// </summary>
+    internal static class Office
+    {
+        private static Thread uiThread;
+        private static Form uiForm;
+        public static Microsoft.Office.Interop.PowerPoint.Application App;
+        public static ThisAddIn AddIn;
+        public static Factory Factory;
+
+        // Texts of the message boxes shown, and the button to press for each (default: OK, Yes).
+        public static readonly List<string> Messages = new List<string>();
+        public static string Answer = "Yes";
+        // Handlers for modal forms other than message boxes, by form type name.
+        public static readonly Dictionary<string, Action<Form>> FormHandlers = new Dictionary<string, Action<Form>>();
+
+        private static void StartUi()
+        {
+            var ready = new ManualResetEvent(false);
+            uiThread = new Thread(() =>
+            {
+                uiForm = new Form { ShowInTaskbar = false, WindowState = FormWindowState.Minimized };
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerDialogs();
+                timer.Start();
+                uiForm.Load += (s, e) => ready.Set();
+                System.Windows.Forms.Application.Run(uiForm);
+            });
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.IsBackground = true;
+            uiThread.Start();
+            ready.WaitOne();
+        }
+
+        /// <summary>Runs the action on the UI thread and rethrows what it throws.</summary>
+        public static void Run(Action action)
+        {
+            if (uiThread == null) StartUi();
+            Exception error = null;
+            uiForm.Invoke((MethodInvoker)(() =>
+            {
+                try { action(); } catch (Exception ex) { error = ex; }
+            }));
+            if (error != null) throw new Exception(error.Message, error);
+        }
+
+        public static T Get<T>(Func<T> func)
+        {
+            T result = default(T);
+            Run(() => result = func());
+            return result;
+        }
+
+        private static void AnswerDialogs()
+        {
+            foreach (Form form in System.Windows.Forms.Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!form.Visible) continue;
+                if (form.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
+                    var buttons = (Button[])form.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                    var button = buttons.FirstOrDefault(b => b != null && b.Text.Replace("&", "") == Answer) ?? buttons.First(b => b != null);
+                    button.PerformClick();
+                }
+                else if (FormHandlers.TryGetValue(form.GetType().Name, out Action<Form> handler))
+                {
+                    FormHandlers.Remove(form.GetType().Name);
+                    handler(form);
+                }
+            }
+        }
+
+        /// <summary>A new presentation in its own window with a title slide, as File New in the host gives it.</summary>
+        public static Presentation NewPresentation()
+        {
+            Messages.Clear();
+            Answer = "Yes";
+            return Get(() =>
+            {
+                if (App == null)
+                {
+                    App = new Microsoft.Office.Interop.PowerPoint.Application();
+                    Factory = new Factory(App);
+                    AddIn = new ThisAddIn(Factory, null);
+                    AddInHost.Load(AddIn);
+                }
+                Presentation pres = App.Presentations.Add();
+                pres.Slides.AddSlide(1, pres.Designs[1].SlideMaster.CustomLayouts[1]).Select();
+                return pres;
+            });
+        }
+
+        public static AMControl Pane
+        {
+            get { return Get(() => new AMCTPFactory().GetAMControl(App.ActivePresentation, App.ActiveWindow)); }
+        }
+
+        public static T Find<T>(this AMControl pane, string name) where T : Control
+        {
+            return (T)pane.Controls.Find(name, true).Single();
+        }
+
+        public static void Click(this AMControl pane, string buttonName)
+        {
+            Run(() => pane.Find<Button>(buttonName).PerformClick());
+        }
+
+        public static void Click(string ribbonButton)
+        {
+            Run(() =>
+            {
+                var ribbon = Globals.Ribbons.AMRibbon;
+                object control = ribbon.GetType().GetField(ribbonButton, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(ribbon);
+                control.GetType().GetMethod("PerformClick").Invoke(control, null);
+            });
+        }
+
+        /// <summary>The state a licence server would have granted; tests start behind the licence.</summary>
+        public static void License(this AMControl pane, string type)
+        {
+            Run(() =>
+            {
+                pane.arrLicense[3] = type;
+                pane.arrLicense[9] = DateTime.Today.AddDays(30).ToString("yyyyMMdd");
+                pane.arrLicense[10] = "true";
+            });
+        }
+    }
+}
