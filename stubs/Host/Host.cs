@@ -198,7 +198,7 @@ namespace AgendaMasterHost
 
         internal static void Report(IWin32Window owner, string title, Exception ex)
         {
-            while (ex is TargetInvocationException && ex.InnerException != null) ex = ex.InnerException;
+            while (ex is System.Reflection.TargetInvocationException && ex.InnerException != null) ex = ex.InnerException;
             Console.Error.WriteLine(title + ": " + ex);
             MessageBox.Show(owner, ex.GetType().Name + ": " + ex.Message, title, MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
