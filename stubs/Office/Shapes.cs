@@ -149,6 +149,10 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal Shapes parent;   // null for table cells, group members and deleted shapes
         internal Shape group;     // the group this shape is a member of
         internal List<Shape> members; // for msoGroup
+
+        /// <summary>Host part: the shapes of a group (empty for other shapes), for the host and tests to read.
+        /// PowerPoint's GroupItems is not modelled: its type name would hide the add-in's method GroupShapes.</summary>
+        public IList<Shape> GroupMembers { get { return members ?? new List<Shape>(); } }
         internal Table table;     // for msoTable
         internal bool deleted;
         internal int id;

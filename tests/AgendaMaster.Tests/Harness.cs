@@ -118,7 +118,7 @@ namespace AgendaMaster.Tests
             return (T)pane.Controls.Find(name, true).Single();
         }
 
-        public static void Click(this AMControl pane, string buttonName)
+        public static void Press(this AMControl pane, string buttonName)
         {
             Run(() => pane.Find<Button>(buttonName).PerformClick());
         }
@@ -131,6 +131,25 @@ namespace AgendaMaster.Tests
                 object control = ribbon.GetType().GetField(ribbonButton, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(ribbon);
                 control.GetType().GetMethod("PerformClick").Invoke(control, null);
             });
+        }
+
+        /// <summary>Fills the agenda-point tab as a user types it, then presses its Create button.</summary>
+        public static void CreateAgendaPoint(AMControl pane, string type, string description, string responsible, string duration)
+        {
+            Click("btnAgendaSlides_Create");
+            Run(() =>
+            {
+                pane.Find<ComboBox>("cbAgendaPointTypes").SelectedItem = type;
+                pane.Find<TextBox>("txtAgendaPointDescription").Text = description;
+                pane.Find<TextBox>("txtAgendaPointResponsible").Text = responsible;
+                pane.Find<TextBox>("txtAgendaPointDuration").Text = duration;
+            });
+            pane.Press("btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Create");
+        }
+
+        public static string TextOf(Shape shape)
+        {
+            try { return shape.TextFrame.TextRange.Text; } catch { return null; }
         }
 
         /// <summary>The state a licence server would have granted; tests start behind the licence.</summary>
