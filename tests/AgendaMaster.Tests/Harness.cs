@@ -162,5 +162,25 @@ namespace AgendaMaster.Tests
                 pane.arrLicense[10] = "true";
             });
         }
+
+        // The add-in asks licenses.products.example; as in the host run (README), http_proxy sends
+        // that to the licence server stand-in, here on a free port of this run (LicenceServer in
+        // LicenseTests starts it there). Mono reads http_proxy at the first web request and keeps
+        // it, and the first pane's version check makes that request: so it is set before any pane.
+        public static readonly int LicencePort = FreePort();
+
+        static Office()
+        {
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + LicencePort);
+        }
+
+        private static int FreePort()
+        {
+            var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((System.Net.IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
+        }
     }
 }
