@@ -11,7 +11,7 @@ using Microsoft.Office.Core;
 
 namespace Microsoft.Office.Interop.PowerPoint
 {
-    public enum PpActionType { ppActionNone = 0, ppActionNamedSlideShow = 10 }
+    public enum PpActionType { ppActionNone = 0, ppActionHyperlink = 7, ppActionNamedSlideShow = 10 }
     public enum PpBulletType { ppBulletNone = 0 }
     public enum PpMouseActivation { ppMouseClick = 1 }
     public enum PpParagraphAlignment { ppAlignLeft = 1, ppAlignCenter = 2, ppAlignRight = 3 }
@@ -498,6 +498,7 @@ namespace Microsoft.Office.Interop.PowerPoint
             if (Index < 1 || Index > list.Count + 1) throw new ArgumentException("CustomLayouts.Add : index " + Index + " is out of range (1 to " + (list.Count + 1) + ").");
             var l = new CustomLayout(design, "Custom Layout");
             l.Shapes.AddTitle();
+            AddFooterPlaceholders(l);
             list.Insert(Index - 1, l);
             return l;
         }
@@ -518,8 +519,18 @@ namespace Microsoft.Office.Interop.PowerPoint
         {
             var l = new CustomLayout(design, name);
             foreach (PpPlaceholderType t in placeholders) l.Shapes.AddPlaceholder(t);
+            AddFooterPlaceholders(l);
             list.Add(l);
             return l;
+        }
+
+        /// <summary>Every layout PowerPoint makes has date, footer and slide-number placeholders; slides show them only
+        /// through HeadersFooters.</summary>
+        private static void AddFooterPlaceholders(CustomLayout l)
+        {
+            l.Shapes.AddPlaceholder(PpPlaceholderType.ppPlaceholderDate);
+            l.Shapes.AddPlaceholder(PpPlaceholderType.ppPlaceholderFooter);
+            l.Shapes.AddPlaceholder(PpPlaceholderType.ppPlaceholderSlideNumber);
         }
     }
 
@@ -568,7 +579,8 @@ namespace Microsoft.Office.Interop.PowerPoint
             return s;
         }
 
-        /// <summary>Inserts a slide at Index (1 to Count + 1) that gets copies of the layout's placeholders. Raises no event.</summary>
+        /// <summary>Inserts a slide at Index (1 to Count + 1) that gets copies of the layout's placeholders, less the
+        /// date, footer and slide number ones (see HeaderFooter). Raises no event.</summary>
         public Slide AddSlide(int Index, CustomLayout pCustomLayout)
         {
             if (Index < 1 || Index > list.Count + 1) throw new ArgumentException("Slides.AddSlide : index " + Index + " is out of range (1 to " + (list.Count + 1) + ").");
@@ -576,7 +588,7 @@ namespace Microsoft.Office.Interop.PowerPoint
                 throw new ArgumentException("Slides.AddSlide : the layout does not belong to this presentation.");
             var s = new Slide(pres, pres.nextSlideId++, pCustomLayout);
             foreach (Shape ph in pCustomLayout.Shapes.list)
-                if (ph.Type == MsoShapeType.msoPlaceholder) s.Shapes.Add(ph.CopyPlaceholder(), null).Name = ph.Name;
+                if (ph.Type == MsoShapeType.msoPlaceholder && !HeaderFooter.IsFooterType(ph.placeholder.Type)) s.Shapes.Add(ph.CopyPlaceholder(), null).Name = ph.Name;
             Insert(s, Index);
             return s;
         }
@@ -606,7 +618,7 @@ namespace Microsoft.Office.Interop.PowerPoint
             CustomLayout = layout;
             Shapes = new Shapes(pres, this);
             Tags = new Tags();
-            HeadersFooters = new HeadersFooters();
+            HeadersFooters = new HeadersFooters(this);
             SlideShowTransition = new SlideShowTransition();
         }
 
@@ -666,17 +678,73 @@ namespace Microsoft.Office.Interop.PowerPoint
 
     public class HeadersFooters
     {
-        public HeaderFooter Footer { get; } = new HeaderFooter();
-        public HeaderFooter DateAndTime { get; } = new HeaderFooter();
-        public HeaderFooter SlideNumber { get; } = new HeaderFooter();
+        internal HeadersFooters(Slide slide)
+        {
+            Footer = new HeaderFooter(slide, PpPlaceholderType.ppPlaceholderFooter);
+            DateAndTime = new HeaderFooter(slide, PpPlaceholderType.ppPlaceholderDate);
+            SlideNumber = new HeaderFooter(slide, PpPlaceholderType.ppPlaceholderSlideNumber);
+        }
+
+        public HeaderFooter Footer { get; }
+        public HeaderFooter DateAndTime { get; }
+        public HeaderFooter SlideNumber { get; }
     }
 
+    /// <summary>A slide's footer, date or slide-number placeholder. Visible = msoTrue puts a copy of the layout's
+    /// placeholder of that type on the slide (it throws when the layout has none), msoFalse deletes it; Text is the
+    /// placeholder's text, kept while it is not shown.</summary>
     public class HeaderFooter
     {
-        private MsoTriState visible = MsoTriState.msoFalse;
+        private readonly Slide slide;
+        private readonly PpPlaceholderType type;
         private string text = "";
-        public MsoTriState Visible { get { return visible; } set { visible = Util.Norm(value); } }
-        public string Text { get { return text; } set { text = value ?? ""; } }
+
+        internal HeaderFooter(Slide slide, PpPlaceholderType type) { this.slide = slide; this.type = type; }
+
+        internal static bool IsFooterType(PpPlaceholderType t)
+        {
+            return t == PpPlaceholderType.ppPlaceholderDate || t == PpPlaceholderType.ppPlaceholderFooter || t == PpPlaceholderType.ppPlaceholderSlideNumber;
+        }
+
+        private static Shape Find(Shapes shapes, PpPlaceholderType t)
+        {
+            return shapes.list.FirstOrDefault(s => s.placeholder != null && s.placeholder.Type == t);
+        }
+
+        public MsoTriState Visible
+        {
+            get { return Util.Tri(Find(slide.Shapes, type) != null); }
+            set
+            {
+                Shape shown = Find(slide.Shapes, type);
+                if (!Util.On(value))
+                {
+                    if (shown != null) shown.Delete();
+                    return;
+                }
+                if (shown != null) return;
+                Shape ph = Find(slide.CustomLayout.Shapes, type);
+                if (ph == null) throw Util.Com("HeaderFooter.Visible : Invalid request. The layout has no placeholder of this type.");
+                Shape copy = slide.Shapes.Add(ph.CopyPlaceholder(), null);
+                copy.Name = ph.Name;
+                copy.textFrame.TextRange.Text = text;
+            }
+        }
+
+        public string Text
+        {
+            get
+            {
+                Shape shown = Find(slide.Shapes, type);
+                return shown != null ? shown.textFrame.TextRange.Text : text;
+            }
+            set
+            {
+                text = value ?? "";
+                Shape shown = Find(slide.Shapes, type);
+                if (shown != null) shown.textFrame.TextRange.Text = text;
+            }
+        }
     }
 
     /// <summary>Sections as an ordered list of (name, number of slides); the slides follow in order.</summary>

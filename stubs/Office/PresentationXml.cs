@@ -190,10 +190,10 @@ namespace Microsoft.Office.Interop.PowerPoint
                 p.nextSlideId = Math.Max(p.nextSlideId, s.SlideID + 1);
                 s.SlideShowTransition.Hidden = Enum<MsoTriState>(se, "hidden", MsoTriState.msoFalse);
                 ReadTags(se, s.Tags);
+                ReadShapes(se, s.Shapes);
                 ReadHeaderFooter(se.Element("Footer"), s.HeadersFooters.Footer);
                 ReadHeaderFooter(se.Element("DateAndTime"), s.HeadersFooters.DateAndTime);
                 ReadHeaderFooter(se.Element("SlideNumber"), s.HeadersFooters.SlideNumber);
-                ReadShapes(se, s.Shapes);
                 p.Slides.list.Add(s);
             }
             foreach (XElement sec in root.Elements("Section"))
@@ -209,9 +209,8 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         private static void ReadHeaderFooter(XElement e, HeaderFooter hf)
         {
-            if (e == null) return;
-            hf.Visible = Enum<MsoTriState>(e, "visible", MsoTriState.msoFalse);
-            hf.Text = Str(e, "text");
+            // Visible follows from the placeholder shapes read before.
+            if (e != null) hf.Text = Str(e, "text");
         }
 
         private static void ReadShapes(XElement owner, Shapes shapes)
@@ -262,11 +261,11 @@ namespace Microsoft.Office.Interop.PowerPoint
             foreach (XElement a in e.Elements("Action"))
             {
                 ActionSetting act = s.ActionSettings[Enum<PpMouseActivation>(a, "mouse", PpMouseActivation.ppMouseClick)];
-                act.Action = Enum<PpActionType>(a, "action", PpActionType.ppActionNone);
                 act.Hyperlink.Address = Str(a, "address");
                 act.Hyperlink.SubAddress = Str(a, "subAddress");
                 act.Hyperlink.ScreenTip = Str(a, "screenTip");
                 act.Hyperlink.TextToDisplay = Str(a, "textToDisplay");
+                act.Action = Enum<PpActionType>(a, "action", PpActionType.ppActionNone);
             }
             XElement te = e.Element("Table");
             if (te != null)
