@@ -381,17 +381,29 @@ namespace Microsoft.Office.Interop.PowerPoint
 
     public class ActionSetting
     {
+        internal ActionSetting() { Hyperlink = new Hyperlink(this); }
         public PpActionType Action { get; set; } = PpActionType.ppActionNone;
-        public Hyperlink Hyperlink { get; } = new Hyperlink();
+        public Hyperlink Hyperlink { get; }
     }
 
-    /// <summary>All parts start as null and keep null when it is set.</summary>
+    /// <summary>All parts start as null and keep null when it is set. Giving the link an address or a sub-address
+    /// makes the click action a hyperlink, as in PowerPoint.</summary>
     public class Hyperlink
     {
-        public string Address { get; set; }
-        public string SubAddress { get; set; }
+        private readonly ActionSetting action;
+        private string address, subAddress;
+
+        internal Hyperlink(ActionSetting action) { this.action = action; }
+
+        public string Address { get { return address; } set { address = value; Link(value); } }
+        public string SubAddress { get { return subAddress; } set { subAddress = value; Link(value); } }
         public string ScreenTip { get; set; }
         public string TextToDisplay { get; set; }
+
+        private void Link(string value)
+        {
+            if (!string.IsNullOrEmpty(value)) action.Action = PpActionType.ppActionHyperlink;
+        }
     }
 
     public class Table
