@@ -448,7 +448,6 @@ namespace AgendaMaster
                                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId != 0)
                                         {
                                             setHyperlinks(shape, "0", sGotoText, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId].SlideIndex, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId].SlideID, sGotoText);
-                                            shape.TextFrame2.TextRange.Text = "Tester direkt";
                                         }
                                     }
                                 }
@@ -471,8 +470,6 @@ namespace AgendaMaster
                                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId != 0)
                                         {
                                             setHyperlinks(shape, "0", sGotoText, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId].SlideIndex, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId].SlideID, sGotoText);
-                                            shape.TextFrame.TextRange.Text = "Test 1 / 2";
-                                            shape.TextFrame2.TextRange.Text = "Test 1 / 2";
                                         }
                                     }
                                 }
