@@ -134,6 +134,7 @@ namespace AgendaMasterHost
             var slide = new ToolStripMenuItem("&Slide");
             slide.DropDownItems.Add(Item("&New Slide", Keys.Control | Keys.M, () => Run(() => app.NewSlide())));
             slide.DropDownItems.Add(Item("&Delete Slide", Keys.None, () => Run(() => app.DeleteSlide())));
+            slide.DropDownItems.Add(Item("&Hide Slide", Keys.None, () => Run(HideSlide)));
 
             windowMenu.DropDownItems.Add("(no windows)");
             windowMenu.DropDownOpening += (s, e) => FillWindowMenu();
@@ -187,6 +188,13 @@ namespace AgendaMasterHost
         {
             PPT.Presentation pres = app.Presentations.Add();
             pres.Slides.AddSlide(1, pres.Designs[1].SlideMaster.CustomLayouts[1]).Select();
+        }
+
+        // Slide > Hide Slide: hides the current slide in the slide show, or shows it again, as PowerPoint's command does.
+        void HideSlide()
+        {
+            if (ActiveWindow()?.View.Slide is PPT.Slide s)
+                s.SlideShowTransition.Hidden = s.SlideShowTransition.Hidden == Office.MsoTriState.msoTrue ? Office.MsoTriState.msoFalse : Office.MsoTriState.msoTrue;
         }
 
         void Run(Action action)
