@@ -563,7 +563,7 @@ namespace AgendaMaster
             this.picImportAgenda.Size = new System.Drawing.Size(21, 20);
             this.picImportAgenda.TabIndex = 9;
             this.picImportAgenda.TabStop = false;
-            this.picImportAgenda.Tag = "AgendaPoint_Settings";
+            this.picImportAgenda.Tag = "ImportAgenda";
             this.picImportAgenda.Click += new System.EventHandler(this.ExpandCollapse_Click);
             this.picImportAgenda.MouseEnter += new System.EventHandler(ExpandCollapse_MouseEnter);
             this.picImportAgenda.MouseLeave += new System.EventHandler(ExpandCollapse_MouseLeave);

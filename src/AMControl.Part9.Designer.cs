@@ -176,8 +176,8 @@ namespace AgendaMaster
             // 
             // panToC_Settings_Menue_SlideTitlesBelowToC_Body
             // 
-            this.panToC_Settings_Menue_SlideTitlesBelowToC_Body.Controls.Add(this.label99);
             this.panToC_Settings_Menue_SlideTitlesBelowToC_Body.Controls.Add(this.cbSetSlideTitleBelowToC_Sub);
+            this.panToC_Settings_Menue_SlideTitlesBelowToC_Body.Controls.Add(this.label99);
             this.panToC_Settings_Menue_SlideTitlesBelowToC_Body.Controls.Add(this.label96);
             this.panToC_Settings_Menue_SlideTitlesBelowToC_Body.Controls.Add(this.cbSetSlideTitleBelowToC_Main);
             this.panToC_Settings_Menue_SlideTitlesBelowToC_Body.Controls.Add(this.label97);
@@ -631,7 +631,6 @@ namespace AgendaMaster
             this.numAgendaPointType_Level.Name = "numAgendaPointType_Level";
             this.numAgendaPointType_Level.Size = new System.Drawing.Size(80, 26);
             this.numAgendaPointType_Level.TabIndex = 1;
-            this.numAgendaPointType_Level.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txtAgendaPointTimeSlot
             // 
