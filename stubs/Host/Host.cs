@@ -169,6 +169,10 @@ namespace AgendaMasterHost
         {
             windowMenu.DropDownItems.Clear();
             var active = ActiveWindow();
+            windowMenu.DropDownItems.Add(Item("&New Window", Keys.None, () => Run(() => active?.NewWindow())));
+            foreach (var position in new[] { Office.MsoCTPDockPosition.msoCTPDockPositionRight, Office.MsoCTPDockPosition.msoCTPDockPositionTop, Office.MsoCTPDockPosition.msoCTPDockPositionBottom })
+                windowMenu.DropDownItems.Add(Item("Dock Task Pane " + position.ToString().Substring(18), Keys.None, () => Run(() => DockPanes(active, position))));
+            windowMenu.DropDownItems.Add(new ToolStripSeparator());
             int count = 0;
             try { count = app.Windows.Count; } catch (Exception) { }
             for (int i = 1; i <= count; i++)
@@ -396,7 +400,22 @@ namespace AgendaMasterHost
             if (pres != null) Run(() => pres.Slides[index].Select());
         }
 
-        // ---- task panes: the visible panes of the active window, docked on the right ----
+        // ---- task panes: the visible panes of the active window, docked where their DockPosition says ----
+
+        // What dragging a task pane to another edge of the window does.
+        void DockPanes(PPT.DocumentWindow win, Office.MsoCTPDockPosition position)
+        {
+            if (panes == null) return;
+            foreach (CustomTaskPane pane in panes)
+                if (ReferenceEquals(pane.Window, win)) pane.DockPosition = position;
+        }
+
+        static DockStyle SideOf(CustomTaskPane pane)
+        {
+            if (pane.DockPosition == Office.MsoCTPDockPosition.msoCTPDockPositionTop) return DockStyle.Top;
+            if (pane.DockPosition == Office.MsoCTPDockPosition.msoCTPDockPositionBottom) return DockStyle.Bottom;
+            return DockStyle.Right;
+        }
 
         void RefreshPanes()
         {
@@ -404,6 +423,7 @@ namespace AgendaMasterHost
             var win = ActiveWindow();
             var present = new HashSet<CustomTaskPane>();
             int width = 0;
+            DockStyle side = DockStyle.Right;
             foreach (CustomTaskPane pane in panes)
             {
                 present.Add(pane);
@@ -413,7 +433,8 @@ namespace AgendaMasterHost
                 if (host.Width != paneWidth) host.Width = paneWidth;
                 host.Controls[1].Text = pane.Title;
                 if (host.Visible != show) host.Visible = show;
-                if (show) width += paneWidth;
+                host.Dock = SideOf(pane) == DockStyle.Right ? DockStyle.Right : DockStyle.Fill;
+                if (show) { width += paneWidth; side = SideOf(pane); }
             }
             foreach (var pair in new List<KeyValuePair<CustomTaskPane, Panel>>(paneHosts))
                 if (!present.Contains(pair.Key))
@@ -422,7 +443,9 @@ namespace AgendaMasterHost
                     paneArea.Controls.Remove(pair.Value);
                     paneHosts.Remove(pair.Key);
                 }
-            if (paneArea.Width != width) paneArea.Width = width;
+            if (paneArea.Dock != side) paneArea.Dock = side;
+            if (side == DockStyle.Right && paneArea.Width != width) paneArea.Width = width;
+            if (side != DockStyle.Right && paneArea.Height != 330) paneArea.Height = 330;
             paneArea.Visible = width > 0;
         }
 

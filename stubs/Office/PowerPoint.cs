@@ -159,7 +159,6 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal DocumentWindow OpenWindow(Presentation p)
         {
             var w = new DocumentWindow(p);
-            p.window = w;
             windows.Add(w);
             active = w;
             return w;
@@ -211,7 +210,11 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal string name, path = "";
         internal bool closed, readOnly;
         internal int nextSlideId = 256;
-        internal DocumentWindow window;
+        /// <summary>The window its slides are selected in: the active window when it shows this presentation, else its first one.</summary>
+        internal DocumentWindow window
+        {
+            get { return app.active != null && app.active.Presentation == this ? app.active : app.windows.FirstOrDefault(w => w.Presentation == this); }
+        }
         internal readonly DocumentProperties docProperties = new DocumentProperties();
 
         internal Presentation(Application app)
@@ -285,15 +288,15 @@ namespace Microsoft.Office.Interop.PowerPoint
             app.OnPresentationClose(this);
             app.Presentations.list.Remove(this);
             closed = true;
-            if (window != null)
+            foreach (DocumentWindow w in app.windows.Where(x => x.Presentation == this).ToList())
             {
-                window.closed = true;
-                app.windows.Remove(window);
-                if (app.active == window)
-                {
-                    app.active = app.windows.LastOrDefault();
-                    if (app.active != null) app.OnWindowActivate(app.active);
-                }
+                w.closed = true;
+                app.windows.Remove(w);
+            }
+            if (app.active != null && app.active.closed)
+            {
+                app.active = app.windows.LastOrDefault();
+                if (app.active != null) app.OnWindowActivate(app.active);
             }
             app.OnPresentationCloseFinal(this);
         }
@@ -336,7 +339,15 @@ namespace Microsoft.Office.Interop.PowerPoint
         }
 
         public Presentation Presentation { get; }
-        public string Caption { get { return Presentation.Name; } }
+        /// <summary>The presentation's name; with several windows on it, ":n" follows (n = the window's number).</summary>
+        public string Caption
+        {
+            get
+            {
+                List<DocumentWindow> mine = Presentation.app.windows.Where(w => w.Presentation == Presentation).ToList();
+                return mine.Count > 1 ? Presentation.Name + ":" + (mine.IndexOf(this) + 1) : Presentation.Name;
+            }
+        }
         public View View { get; }
         public Selection Selection { get; }
         public Panes Panes { get; }
@@ -348,6 +359,17 @@ namespace Microsoft.Office.Interop.PowerPoint
                 if (closed) throw Util.Com("DocumentWindow.Width : Object does not exist (the window is closed).");
                 return 960f;
             }
+        }
+
+        /// <summary>Opens another window on the presentation, showing the same slide, and activates it.</summary>
+        public DocumentWindow NewWindow()
+        {
+            if (closed) throw Util.Com("DocumentWindow.NewWindow : the window is closed.");
+            var w = new DocumentWindow(Presentation) { current = CurrentSlide };
+            if (w.current != null) w.currentIndex = w.current.SlideIndex;
+            Presentation.app.windows.Add(w);
+            w.Activate();
+            return w;
         }
 
         /// <summary>Host part: makes this the active window (WindowDeactivate for the old one, then WindowActivate).</summary>
