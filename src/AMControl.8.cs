@@ -597,7 +597,8 @@ namespace AgendaMaster
                                             amPresentationTags[0].SetPresentationLastStatus = IsBoolean(array_amTagsValueGrPresentationStatus[ii], false);
                                             break;
                                         case 1:
-                                            amPresentationTags[0].PresentationLastStatus = IsString(array_amTagsValueGrPresentationStatus[ii]);
+                                            // The status text is the whole group, as written by ReadForm.
+                                            amPresentationTags[0].PresentationLastStatus = IsString(amTagsValueGrPresentationStatus);
                                             break;
                                     }
                                 }
