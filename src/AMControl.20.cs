@@ -280,7 +280,7 @@ namespace AgendaMaster
             // The grid indexes and header flags are recomputed only during initialisation or when
             // the tag comparison reports no change. Otherwise this returns false and changes
             // nothing.
-            bool valuesChanged = AMPresentationTags_Compare(true, init);
+            bool valuesChanged = !AMPresentationTags_Compare(true, init);
             if (init == true | valuesChanged == false)
             {
                 for (int j = 0; j < dgColumnsToC.Rows.Count; j++)

@@ -542,7 +542,7 @@ namespace AgendaMaster
             AMStatistics_Add("AMPresentationTags", "AMPresentationTags_Update", 0);
             if(AMPresentationTags_Compare(true, true) == false)
             {
-            AMRefresh(false);
+            AMRefresh(true);
             manageWatermark();
             }
             // The content list is refilled only while its panel is shown, which avoids work on a
