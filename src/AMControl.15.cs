@@ -290,7 +290,7 @@ namespace AgendaMaster
                                 // When the remaining points do not fit, the window is capped at
                                 // MaxAgendaPointsPerSlide and the last visible point is marked as
                                 // cut.
-                                if (AgendaPointNumber_To_MultipleToC >= MaxAgendaPointsPerSlide)
+                                if (AgendaPointNumber_To_MultipleToC > MaxAgendaPointsPerSlide)
                                 {
                                     cbHighestVisibleAgendaPointCut = true;
                                     Max_AgendaPointNumber = AgendaPointNumber + MaxAgendaPointsPerSlide - 1;
@@ -442,10 +442,8 @@ namespace AgendaMaster
                                 Max_AgendaPointNumber = AgendaPointNumber;
 
                                 if (Min_AgendaPointNumber < FirstAgendaPointBelowToC) Min_AgendaPointNumber = FirstAgendaPointBelowToC;
-                                // After clamping, this comparison holds only when the unclamped
-                                // start was already valid, meaning earlier points exist beyond the
-                                // window.
-                                if (Min_AgendaPointNumber <= (AgendaPointNumber - MaxAgendaPointsPerSlide + 1)) cbLowestVisibleAgendaPointCut = true;
+                                // A cut is flagged only when earlier points exist before the window.
+                                if (Min_AgendaPointNumber > FirstAgendaPointBelowToC) cbLowestVisibleAgendaPointCut = true;
                             }
 
                             else
@@ -454,7 +452,7 @@ namespace AgendaMaster
                                 Max_AgendaPointNumber = AgendaPointNumber;
 
                                 if (Min_AgendaPointNumber < 1) Min_AgendaPointNumber = 1;
-                                if (Min_AgendaPointNumber <= (AgendaPointNumber - MaxAgendaPointsPerSlide + 1)) cbLowestVisibleAgendaPointCut = true;
+                                if (Min_AgendaPointNumber > 1) cbLowestVisibleAgendaPointCut = true;
                             }
                         }
                         break;
