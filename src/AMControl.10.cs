@@ -205,7 +205,7 @@ namespace AgendaMaster
             this.valWatermark_Fontsize.Value = amPresentationTags[0].Watermark_Fontsize;
             this.valWatermark_Transparency.Value = amPresentationTags[0].Watermark_Transparency;
             this.cbWatermark_ShowOnTitleSlides.Checked = amPresentationTags[0].Watermark_ShowOnTitleSlides;
-            this.cbWatermark_ShowOnToCSlides.Checked = amPresentationTags[0].Watermark_ShowOnAgendaSlides;
+            this.cbWatermark_ShowOnToCSlides.Checked = amPresentationTags[0].Watermark_ShowOnToCSlides;
             this.cbWatermark_ShowOnAgendaSlides.Checked = amPresentationTags[0].Watermark_ShowOnAgendaSlides;
             this.cbWatermark_ShowOnContentSlides.Checked = amPresentationTags[0].Watermark_ShowOnContentSlides;
 
