@@ -133,6 +133,11 @@ namespace AgendaMaster
         private void Application_PresentationCloseFinal(PowerPoint.Presentation Pres)
         {
             new AMCTPFactory().CleanUpCTP();
+            // The closed presentation's entry is gone, so the active one's index may have moved.
+            if (Application.Windows.Count > 0)
+            {
+                amPresentationId = new AMPresentations().GetPresentation(Application.ActivePresentation, Application.ActiveWindow);
+            }
         }
 
         #region VSTO generated code
