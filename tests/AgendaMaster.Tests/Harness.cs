@@ -162,5 +162,11 @@ namespace AgendaMaster.Tests
                 pane.arrLicense[10] = "true";
             });
         }
+
+        /// <summary>Clicks a label, panel or picture box of the pane as a user does.</summary>
+        public static void ClickOn(this AMControl pane, string controlName)
+        {
+            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane.Find<Control>(controlName), new object[] { EventArgs.Empty }));
+        }
     }
 }
