@@ -163,6 +163,12 @@ namespace AgendaMaster.Tests
             });
         }
 
+        /// <summary>Clicks a label, panel or picture box of the pane as a user does.</summary>
+        public static void ClickOn(this AMControl pane, string controlName)
+        {
+            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane.Find<Control>(controlName), new object[] { EventArgs.Empty }));
+        }
+
         // The add-in asks licenses.products.example; as in the host run (README), http_proxy sends
         // that to the licence server stand-in, here on a free port of this run (LicenceServer in
         // LicenseTests starts it there). Mono reads http_proxy at the first web request and keeps
