@@ -284,7 +284,7 @@ namespace AgendaMaster.Tests
                 pane.Find<TextBox>("txtAgendaPoint_DefaultAgendaSlideTitleSub").Text = "Now: [[AGENDAPOINTNUMBER]] [[AGENDAPOINT_DESCRIPTION]] ([[RESPONSIBLE]], [[DURATION]])";
             });
             pane.Press(Update);
-            Assert.Equal("Plan | Now: 1.1 Budget (Bob, 20 Min.)", Office.Get(() => Office.TextOf(pres.Slides[4].Shapes.Title) + " | " + Office.TextOf(pres.Slides[4].Shapes["Subtitle 2"])));
+            Assert.Equal("Plan | Now: 1.1 Budget (Bob, 20 Min.)", Office.Get(() => Office.TextOf(pres.Slides[4].Shapes.Title) + " | " + Office.TextOf(pres.Slides[4].Shapes[2])));
         }
 
         // Five main points A–E, optionally below a ToC that counts only the points below it; the list on C's slide.
