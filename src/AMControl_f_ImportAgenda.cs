@@ -89,7 +89,7 @@ namespace AgendaMaster
 
                 //Close pptPresentation File
                 pptPresentation.Close();
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(pptPresentation);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(pptPresentation)) System.Runtime.InteropServices.Marshal.ReleaseComObject(pptPresentation);
                 pptPresentations = null;
                 PowerPointApplication = null;
 
