@@ -518,7 +518,7 @@ namespace AgendaMaster.AMClasses
                     case "single":
                         // With every slide visible, the row above is the exact target, so its list
                         // position is read straight from the grid.
-                        newAMSlideTags = Convert.ToInt32(AMMultiEdit_DataGrid["amSlidetagsIndex", selectedRowIndex - 1].Value);
+                        newAMSlideTags = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex - 1].Value);
                         selectRowIndex = AMMultiEdit_GetSelectRowIndex(newAMSlideTags, 0);
                         AMMultiEdit_MoveRow(selectedAMSlideTagsIndex, newAMSlideTags, selectRowIndex, itemsToMove, true, -1);
                         break;
@@ -602,11 +602,11 @@ namespace AgendaMaster.AMClasses
                         // position is used as the target.
                         if (selectedRowIndex == 0)
                         {
-                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlidetagsIndex", selectedRowIndex].Value);
+                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
                         }
                         else
                         {
-                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlidetagsIndex", selectedRowIndex - 1].Value);
+                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex - 1].Value);
                         }
                         AMMultiEdit_MoveRow(newAMSlideTags, itemsToMove, newSelectRowIndex, itemsToMove_Down, false, -1);
                         newSelectRowIndex = AMMultiEdit_GetSelectRowIndex(selectedAMSlideTagsIndex, itemsToMove_Down);
@@ -651,7 +651,7 @@ namespace AgendaMaster.AMClasses
             {
                 AMCTPFactory amCTPFactory = new AMCTPFactory();
                 AMControl amControl = amCTPFactory.GetAMControl(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
-                amSlideTagsIndex = Convert.ToInt32(AMMultiEdit_DataGrid["amSlidetagsIndex", selectedRowIndex].Value);
+                amSlideTagsIndex = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
                 int amSlideTagsAgendaPointLevel = Convert.ToInt32(AMMultiEdit_DataGrid["AgendaPointType_Level", selectedRowIndex].Value);
 
                 amSlideTags[amSlideTagsIndex].AgendaPointType = "Sub";
@@ -700,7 +700,7 @@ namespace AgendaMaster.AMClasses
 
                 if (AMMultiEdit_DataGrid["AgendaPointType", selectedRowIndex].Value.ToString() == "Sub")
                 {
-                    amSlideTagsIndex = Convert.ToInt32(AMMultiEdit_DataGrid["amSlidetagsIndex", selectedRowIndex].Value);
+                    amSlideTagsIndex = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
                     int amSlideTagsAgendaPointLevel = Convert.ToInt32(AMMultiEdit_DataGrid["AgendaPointType_Level", selectedRowIndex].Value);
 
                     if (amSlideTagsAgendaPointLevel == 1)
