@@ -150,7 +150,7 @@ namespace AgendaMaster.AMClasses
                 // equals the real grid row.
                 if (addRow == true)
                 {
-                    AMMultiEdit_DataGrid.Rows.Add(selectRowArray);
+                    AMMultiEdit_DataGrid.Rows.Insert(AMMultiEdit_DataGrid.Rows.Count, selectRowArray);
                     dataGridIndex++;
                 }
             }
@@ -858,7 +858,6 @@ namespace AgendaMaster.AMClasses
                 {
                     AMMultiEdit_DataGrid["SlideTitleMain", e.RowIndex].Value = AMMultiEdit_DataGrid["SlideTitleMain_FromSource", e.RowIndex].Value;
                     amSlideTags[amSlideTagsIndex].SlideTitleMain = amControl.IsString(AMMultiEdit_DataGrid["SlideTitleMain", e.RowIndex].Value, "");
-                    AMMultiEdit_DataGrid["SetSlideTitle_Manually_Main", e.RowIndex].Value = false;
                     amSlideTags[amSlideTagsIndex].SetSlideTitle_Manually_Main = false;
                     AMMultiEdit_DataGrid["SlideTitleMain", e.RowIndex].ReadOnly = true;
                 }
@@ -880,7 +879,6 @@ namespace AgendaMaster.AMClasses
                 {
                     AMMultiEdit_DataGrid["SlideTitleSub", e.RowIndex].Value = AMMultiEdit_DataGrid["SlideTitleSub_FromSource", e.RowIndex].Value;
                     amSlideTags[amSlideTagsIndex].SlideTitleSub = amControl.IsString(AMMultiEdit_DataGrid["SlideTitleSub", e.RowIndex].Value, "");
-                    AMMultiEdit_DataGrid["SetSlideTitle_Manually_Sub", e.RowIndex].Value = false;
                     amSlideTags[amSlideTagsIndex].SetSlideTitle_Manually_Sub = false;
                     AMMultiEdit_DataGrid["SlideTitleSub", e.RowIndex].ReadOnly = true;
                 }
