@@ -537,6 +537,7 @@ namespace AgendaMaster
             this.flowImportAgenda_Main.Name = "flowImportAgenda_Main";
             this.flowImportAgenda_Main.Size = new System.Drawing.Size(500, 797);
             this.flowImportAgenda_Main.TabIndex = 14;
+            this.flowImportAgenda_Main.WrapContents = false;
             // 
             // panImportAgenda_Header
             // 
