@@ -186,6 +186,7 @@ namespace AgendaMaster.Tests
             Office.NewPresentation();
             AMControl pane = Office.Pane;
             Office.Click("btnImportAgenda");
+            Assert.Equal(0, Office.Get(() => pane.Find<Control>("panImportAgenda_Body").Left));   // below its header, not beside it
             ChooseFile(file);
             pane.Press("btnAgendaImportBrowse");
 
