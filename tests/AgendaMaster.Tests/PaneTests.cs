@@ -81,14 +81,14 @@ namespace AgendaMaster.Tests
         {
             Office.NewPresentation();
             AMControl pane = Office.Pane;
+            Office.Run(() => Globals.Ribbons.AMRibbon.btnImportAgenda.Checked = false);
             Office.Click("btnImportAgenda");
             Assert.True(Office.Get(() => pane.Find<Panel>("panImportAgenda_Body").Visible));
             ClickOn(pane.Find<PictureBox>("picImportAgenda"));
             Assert.False(Office.Get(() => pane.Find<Panel>("panImportAgenda_Body").Visible));
         }
 
-        // AMMultiEdit (ribbon Multi Edit) is not here: under Mono its grid handler recurses until
-        // the stack overflows (see the report).
+        // AMMultiEdit (ribbon Multi Edit) opens in ToolsTests.J14.
         [Theory]
         [InlineData("btnCheckTemplate", "AM_ShapeSettings", false)]
         [InlineData("btnShowTestResult", "AMTestingResults", false)]

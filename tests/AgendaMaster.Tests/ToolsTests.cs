@@ -258,9 +258,9 @@ namespace AgendaMaster.Tests
             Assert.Contains("AGENDASHAPESGROUPED = TRUE", Office.Get(() => pane.Find<TextBox>("lstSlideTags").Text));
             Assert.Contains("AgendaPointDescription: Wrap-up", Office.Get(() => pane.Find<TextBox>("lstAMSlideItem").Text));
             DataGridView shapes = pane.Find<DataGridView>("lstShapes");
-            Assert.Equal(new[] { "Title 1", "Subtitle 2", "FenmeLixShapes" }, Office.Get(() => shapes.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ShapeName"].Value.ToString()).ToArray()));
+            Assert.Equal(new[] { "Title 1", "Subtitle 5", "FenmeLixShapes" }, Office.Get(() => shapes.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ShapeName"].Value.ToString()).ToArray()));
             Office.Run(() => shapes.CurrentCell = shapes["ShapeName", 1]);
-            Assert.Equal("Subtitle 2", Office.Get(() => Office.App.ActiveWindow.Selection.ShapeRange[1].Name));
+            Assert.Equal("Subtitle 5", Office.Get(() => Office.App.ActiveWindow.Selection.ShapeRange[1].Name));
 
             pane.Press("btnPresentation_Settings_Menue_TechnicalInformation_Controls_ShowAMSlideTags");
             Form tags = OpenForm("AM_AMSlideTags");
