@@ -154,9 +154,10 @@ namespace AgendaMaster
                 if ((amSlideTags_From == 0) && (amSlideTags_To == 0))
                 {
                     // Old sub pages are removed and the tags synced before new ones are created.
-                    // Otherwise pages from the last run would pile up next to the new ones.
+                    // Otherwise pages from the last run would pile up next to the new ones. The
+                    // totals are counted here, as the page split below reads them.
                     AMMain_DeleteToC_SubPages(oPresentation, 0);
-                    AMSlideTags_SyncList(oPresentation, false, false, false, false, false);
+                    AMSlideTags_SyncList(oPresentation, true, false, false, false, false);
                     // Index 0 holds the presentation totals, so the loop stops at 1. It walks from
                     // the end so that indices not yet visited are not shifted when sub page tags
                     // are added while creating pages.
