@@ -125,7 +125,8 @@ namespace Microsoft.Office.Interop.PowerPoint
         internal void OnPresentationClose(Presentation p) { PresentationClose?.Invoke(p); }
         internal void OnPresentationCloseFinal(Presentation p) { PresentationCloseFinal?.Invoke(p); }
 
-        /// <summary>Host part: what the user's "New Slide" does in the active window.</summary>
+        /// <summary>Host part: what the user's "New Slide" does in the active window. PresentationNewSlide comes
+        /// as the slide is added, before the view moves to it (SlideSelectionChanged).</summary>
         public Slide NewSlide()
         {
             DocumentWindow w = ActiveWindow;
@@ -139,8 +140,8 @@ namespace Microsoft.Office.Interop.PowerPoint
                 layout = layouts[Math.Min(2, layouts.Count)];
             }
             Slide s = p.Slides.AddSlide(current != null ? current.SlideIndex + 1 : 1, layout);
-            s.Select();
             PresentationNewSlide?.Invoke(s);
+            s.Select();
             return s;
         }
 
