@@ -162,5 +162,21 @@ namespace AgendaMaster.Tests
                 pane.arrLicense[10] = "true";
             });
         }
+
+        /// <summary>A user's click on a control without a PerformClick (a section header, a tab label).</summary>
+        public static void ClickOn(this AMControl pane, string controlName)
+        {
+            Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane.Find<Control>(controlName), new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>The agenda or ToC list of a slide, row by row: "number|description|…", "*" before the
+        /// highlighted (bold) row.</summary>
+        public static string[] ListRows(Presentation pres, int slide)
+        {
+            return Get(() => pres.Slides[slide].Shapes.Cast<Shape>().SelectMany(s => s.GroupMembers.Count > 0 ? s.GroupMembers : new[] { s })
+                .Where(s => s.Name.StartsWith("AgendaPoint_")).GroupBy(s => s.Name.Split('_')[1])
+                .Select(row => (row.First().TextFrame.TextRange.Font.Bold == Microsoft.Office.Core.MsoTriState.msoTrue ? "*" : "") + string.Join("|", row.Select(TextOf)))
+                .ToArray());
+        }
     }
 }
