@@ -87,8 +87,10 @@ namespace AgendaMaster
                 return;
             }
 
+            // A slide not yet in the add-in's list (one it is creating right now) is left alone: the
+            // list is looked up by slide position, which would fill the form from a neighbour's entry.
             PowerPoint.Slide oSlide = SldRange[1];
-            if (oSlide.SlideID != amControl.previousSelectedSlideId)
+            if (oSlide.SlideID != amControl.previousSelectedSlideId && amControl.AMSlideTags_GetIndex_BySlideID(oSlide.SlideID) >= 0)
             {
                 selectionHandling = true;
                 try
