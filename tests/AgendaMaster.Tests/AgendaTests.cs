@@ -9,7 +9,8 @@ namespace AgendaMaster.Tests
     /// <summary>Agenda points (J08–J13, J35–J38) created and changed through the ribbon and the pane.</summary>
     public class AgendaTests
     {
-        // A deck with the three points of issue 5, starting at 09:00: slides 2 Kick-off, 3 Budget, 4 Wrap-up.
+        // A deck with the three points of issue 5, starting at 09:00: slides 2 Kick-off, 3 Budget (made last,
+        // after the selected Kick-off), 4 Wrap-up, which ends selected.
         internal static Presentation ThreePoints(out AMControl pane, string licence = "Pro", string durationMode = "rbDurationCalculationType2")
         {
             Presentation pres = Office.NewPresentation();
@@ -18,8 +19,10 @@ namespace AgendaMaster.Tests
             AMControl p = pane;
             Office.Run(() => { p.Find<DateTimePicker>("dtAMStartTime").Value = DateTime.Today.AddHours(9); p.Find<RadioButton>(durationMode).Checked = true; });
             Office.CreateAgendaPoint(pane, "Main", "Kick-off", "Ann", "30");
-            Office.CreateAgendaPoint(pane, "Sub", "Budget", "Bob", "20");
             Office.CreateAgendaPoint(pane, "Main", "Wrap-up", "Cid", "10");
+            Select(pres, 2);
+            Office.CreateAgendaPoint(pane, "Sub", "Budget", "Bob", "20");
+            Select(pres, 4);
             return pres;
         }
 
@@ -144,13 +147,13 @@ namespace AgendaMaster.Tests
             pane.Press("btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Update");
             Assert.Equal(new[] { "1|Kick-off|Ann|09:00 - 09:40|40 Min.", "*2|Wrap-up|Cid|09:40 - 09:50|10 Min." }, Office.ListRows(pres, 4));
 
-            Select(pres, 4);
             Set(pane, p => p.Find<ComboBox>("cbLayouts_AgendaPoint").SelectedItem = "Single Layout");
             pane.Press("btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Update");
             Assert.Equal(4, Office.Get(() => pres.Slides.Count));
-            Assert.Equal("AgendaMaster Single Layout", Office.Get(() => pres.Slides[4].CustomLayout.Name));
-            Assert.Contains("*2|Wrap-up|Cid|09:40 - 09:50|10 Min.", Office.ListRows(pres, 4));
+            Assert.Equal("AgendaMaster Single Layout", Office.Get(() => pres.Slides[3].CustomLayout.Name));
+            Assert.Contains("*1.1|Costs|Bob|09:00 - 09:40|40 Min.", Office.ListRows(pres, 3));
 
+            Select(pres, 4);
             Office.Click("btnTableOfContent_Create");
             Office.Click("btnTableOfContent_Edit");
             Set(pane, p => { p.Find<TextBox>("txtSlideTitleMain_ToC").Text = "Contents"; p.Find<ComboBox>("cbLayouts_ToC").SelectedItem = "Single Layout"; });
