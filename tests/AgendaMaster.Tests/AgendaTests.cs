@@ -72,9 +72,9 @@ namespace AgendaMaster.Tests
             Assert.Contains("|rr|nn|Budget|rr|nn|Bob|rr|nn|20|rr|nn|", Office.Get(() => pres.Slides[3].Tags["AGENDAMASTERSLIDETAGS"]));
         }
 
+        // Mode 2, the default (a main point takes the sum of its sub points), is held by J09.
         [Theory]
         [InlineData("rbDurationCalculationType1", "*1|Kick-off|Ann|09:00 - 09:30|30 Min.", "2|Wrap-up|Cid|09:50 - 10:00|10 Min.")]
-        [InlineData("rbDurationCalculationType2", "*1|Kick-off|Ann|09:00 - 09:20|20 Min.", "2|Wrap-up|Cid|09:20 - 09:30|10 Min.")]
         [InlineData("rbDurationCalculationType3", "*1|Kick-off|Ann|09:00 - 09:20|20 Min.", "2|Wrap-up|Cid|09:20 - 09:30|10 Min.")]
         public void DurationModes_SetDurationsAndTimeSlots(string mode, string kickOff, string wrapUp)
         {
