@@ -169,6 +169,16 @@ namespace AgendaMaster.Tests
             Run(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pane.Find<Control>(controlName), new object[] { EventArgs.Empty }));
         }
 
+        /// <summary>The agenda or ToC list of a slide, row by row: "number|description|…", "*" before the
+        /// highlighted (bold) row.</summary>
+        public static string[] ListRows(Presentation pres, int slide)
+        {
+            return Get(() => pres.Slides[slide].Shapes.Cast<Shape>().SelectMany(s => s.GroupMembers.Count > 0 ? s.GroupMembers : new[] { s })
+                .Where(s => s.Name.StartsWith("AgendaPoint_")).GroupBy(s => s.Name.Split('_')[1])
+                .Select(row => (row.First().TextFrame.TextRange.Font.Bold == Microsoft.Office.Core.MsoTriState.msoTrue ? "*" : "") + string.Join("|", row.Select(TextOf)))
+                .ToArray());
+        }
+
         // The add-in asks licenses.products.example; as in the host run (README), http_proxy sends
         // that to the licence server stand-in, here on a free port of this run (LicenceServer in
         // LicenseTests starts it there). Mono reads http_proxy at the first web request and keeps
