@@ -160,6 +160,7 @@ namespace AgendaMaster.Tests
             AMControl pane = Office.Pane;
             pane.License("Pro");
             Office.CreateAgendaPoint(pane, "Main", "Existing", "Eve", "5");
+            Office.Run(() => Globals.Ribbons.AMRibbon.btnImportAgenda.Checked = false);
             Office.Click("btnImportAgenda");
             ChooseFile(file);
             pane.Press("btnAgendaImportBrowse");
@@ -185,6 +186,7 @@ namespace AgendaMaster.Tests
 
             Office.NewPresentation();
             AMControl pane = Office.Pane;
+            Office.Run(() => Globals.Ribbons.AMRibbon.btnImportAgenda.Checked = false);
             Office.Click("btnImportAgenda");
             Assert.Equal(0, Office.Get(() => pane.Find<Control>("panImportAgenda_Body").Left));   // below its header, not beside it
             ChooseFile(file);
