@@ -269,6 +269,7 @@ namespace AgendaMaster
             this.flowPresentation_Settings_Menue_Columns.Name = "flowPresentation_Settings_Menue_Columns";
             this.flowPresentation_Settings_Menue_Columns.Size = new System.Drawing.Size(466, 1122);
             this.flowPresentation_Settings_Menue_Columns.TabIndex = 8;
+            this.flowPresentation_Settings_Menue_Columns.WrapContents = false;
             // 
             // panPresentation_Settings_Menue_Columns_ToC_Main
             // 

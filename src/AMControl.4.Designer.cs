@@ -740,6 +740,7 @@ namespace AgendaMaster
             this.flowToC_Settings_Menue_TableOfContent.Name = "flowToC_Settings_Menue_TableOfContent";
             this.flowToC_Settings_Menue_TableOfContent.Size = new System.Drawing.Size(478, 1682);
             this.flowToC_Settings_Menue_TableOfContent.TabIndex = 5;
+            this.flowToC_Settings_Menue_TableOfContent.WrapContents = false;
             // 
             // panToC_Settings_Menue_TableOfContent
             // 

@@ -310,6 +310,7 @@ namespace AgendaMaster
             this.flowLayoutPanel4.Name = "flowLayoutPanel4";
             this.flowLayoutPanel4.Size = new System.Drawing.Size(466, 402);
             this.flowLayoutPanel4.TabIndex = 7;
+            this.flowLayoutPanel4.WrapContents = false;
             // 
             // panSlide_Settings_Menue_Slide
             // 
