@@ -16,7 +16,7 @@ namespace AgendaMaster.Tests
     /// </summary>
     public class SettingsTests
     {
-        private const string Update = "btnPresentation_Settings_Menue_Presentation_Controls_Update";
+        internal const string Update = "btnPresentation_Settings_Menue_Presentation_Controls_Update";
         private const string Save = "btnPresentation_Settings_Menue_Presentation_Controls_Save";
         private const string Cancel = "btnPresentation_Settings_Menue_Presentation_Controls_Cancel";
 
@@ -58,7 +58,7 @@ namespace AgendaMaster.Tests
         }
 
         // A tick in a column grid as the user commits it: the cell value, then CellEndEdit.
-        private static void Tick(DataGridView grid, string column, int row, string value)
+        internal static void Tick(DataGridView grid, string column, int row, string value)
         {
             grid[column, row].Value = value;
             typeof(DataGridView).GetMethod("OnCellEndEdit", BindingFlags.NonPublic | BindingFlags.Instance)

@@ -38,6 +38,20 @@ namespace AgendaMaster.Tests
             Assert.StartsWith("AgendaTableOfContent|rr|nn|Main|rr|nn|", Office.Get(() => pres.Slides[2].Tags["AGENDAMASTERSLIDETAGS"]));
         }
 
+        [Fact]
+        public void J05_HeaderTickedOnAColumn_GivesTheToCAHeaderRow()
+        {
+            Presentation pres = AgendaTests.ThreePoints(out AMControl pane);
+            pane.ClickOn("lblPresentation_Settings_Columns");
+            DataGridView grid = pane.Find<DataGridView>("dgColumnsToC");
+            Office.Run(() => SettingsTests.Tick(grid, "dgColumnsToC_Header", 1, "True"));
+            pane.Press(SettingsTests.Update);
+            Office.Run(() => pres.Slides[1].Select());
+            Office.Click("btnTableOfContent_Create");
+
+            Assert.Equal("*Description", Office.ListRows(pres, 2).First());
+        }
+
         [Theory]
         [InlineData("rbToC_OnePage_ByAgendaPoints", 10, "2")]
         [InlineData("rbToC_PageSplit_ByAgendaPoints", 10, "2,1")]
