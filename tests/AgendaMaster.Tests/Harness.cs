@@ -82,8 +82,9 @@ namespace AgendaMaster.Tests
                 }
                 else if (FormHandlers.TryGetValue(form.GetType().Name, out Action<Form> handler))
                 {
+                    // Run after this tick, so that a dialog the handler causes is answered too.
                     FormHandlers.Remove(form.GetType().Name);
-                    handler(form);
+                    uiForm.BeginInvoke((MethodInvoker)(() => handler(form)));
                 }
             }
         }
