@@ -47,10 +47,6 @@ namespace AgendaMaster
             }
         }
 
-        private void ThisAddIn_Shutdown(object sender, System.EventArgs e)
-        {
-        }
-
         private void Application_AfterPresentation(PowerPoint.Presentation Pres)
         {
             // Presentations opened without a window (e.g. an agenda import) get no pane.
@@ -151,7 +147,6 @@ namespace AgendaMaster
         private void InternalStartup()
         {
             this.Startup += new System.EventHandler(ThisAddIn_Startup);
-            this.Shutdown += new System.EventHandler(ThisAddIn_Shutdown);
         }
 
         #endregion

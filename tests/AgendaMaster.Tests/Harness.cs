@@ -148,6 +148,20 @@ namespace AgendaMaster.Tests
             pane.Press("btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Create");
         }
 
+        /// <summary>A new presentation behind the "Pro" state with Kick-off (30), its sub point Budget (20) and
+        /// Wrap-up (10), after a ToC slide if asked.</summary>
+        public static Presentation AgendaDeck(out AMControl pane, bool withToC = false)
+        {
+            Presentation pres = NewPresentation();
+            pane = Pane;
+            pane.License("Pro");
+            if (withToC) Click("btnTableOfContent_Create");
+            CreateAgendaPoint(pane, "Main", "Kick-off", "Ann", "30");
+            CreateAgendaPoint(pane, "Sub", "Budget", "Bob", "20");
+            CreateAgendaPoint(pane, "Main", "Wrap-up", "Cid", "10");
+            return pres;
+        }
+
         public static string TextOf(Shape shape)
         {
             try { return shape.TextFrame.TextRange.Text; } catch { return null; }

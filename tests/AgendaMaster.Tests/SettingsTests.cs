@@ -20,18 +20,7 @@ namespace AgendaMaster.Tests
         private const string Save = "btnPresentation_Settings_Menue_Presentation_Controls_Save";
         private const string Cancel = "btnPresentation_Settings_Menue_Presentation_Controls_Cancel";
 
-        // Title slide (1), ToC (2), Kick-off (3) with its sub point Budget (4), Wrap-up (5).
-        private static Presentation Deck(out AMControl pane)
-        {
-            Presentation pres = Office.NewPresentation();
-            pane = Office.Pane;
-            pane.License("Pro");
-            Office.Click("btnTableOfContent_Create");
-            Office.CreateAgendaPoint(pane, "Main", "Kick-off", "Ann", "30");
-            Office.CreateAgendaPoint(pane, "Sub", "Budget", "Bob", "20");
-            Office.CreateAgendaPoint(pane, "Main", "Wrap-up", "Cid", "10");
-            return pres;
-        }
+        // Office.AgendaDeck(out pane, true): title slide (1), ToC (2), Kick-off (3) with its sub point Budget (4), Wrap-up (5).
 
         // The texts of one column of the list on a slide, top to bottom (a header row first).
         private static string[] Column(Presentation pres, int slide, string technicalName)
@@ -86,7 +75,7 @@ namespace AgendaMaster.Tests
         public void J02_Save_WritesTheTags_AndTheReopenedFileShowsTheSameSettingsAndAgenda()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Office.Run(() =>
             {
                 pane.Find<TextBox>("txtPresentationMetaData_Title").Text = "Deck";
@@ -184,7 +173,7 @@ namespace AgendaMaster.Tests
         public void J22_InformationPanels_ShowTheCountsAndDurations()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
 
             pane.ClickOn("lblPresentation_Settings_Presentation");
             pane.ClickOn("lblPresentation_Settings_Menue_Information");
@@ -204,7 +193,7 @@ namespace AgendaMaster.Tests
         public void J23_ContentListAndArrows_MoveBetweenAgendaAndToCSlides()
         {
             AMControl pane;
-            Deck(out pane);
+            Office.AgendaDeck(out pane, true);
             pane.ClickOn("lblPresentation_Settings_Content");
             ListView list = pane.Find<ListView>("listAgendaContent");
             Assert.Equal(new[] { "ToC Agenda", "1 Kick-off", "1.1 Budget", "2 Wrap-up" }, Office.Get(() => list.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray()));
@@ -223,7 +212,7 @@ namespace AgendaMaster.Tests
         public void J24_Columns_OrderTicksCustomColumnAndGap_RedrawTheLists()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             pane.ClickOn("lblPresentation_Settings_Columns");
             DataGridView grid = pane.Find<DataGridView>("dgColumnsAgendaSlides");
             Office.Run(() => grid.CurrentCell = grid["dgColumnsAgendaSlides_AMColumn", 2]);
@@ -251,7 +240,7 @@ namespace AgendaMaster.Tests
         public void J25_NumberingStart_RenumbersThePoints()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Office.Run(() => pane.Find<NumericUpDown>("AgendaSlideStartNumber").Value = 3);
             pane.Press(Update);
             Assert.Equal(new[] { "3", "3.1", "4" }, Column(pres, 2, "AgendaPointID"));
@@ -263,7 +252,7 @@ namespace AgendaMaster.Tests
         public void J29_DurationMode_SetsTheTimeSlots(string mode, string timeSlots)
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Office.Run(() =>
             {
                 pane.Find<DateTimePicker>("dtAMStartTime").Value = new DateTime(2026, 5, 4, 9, 0, 0);
@@ -277,7 +266,7 @@ namespace AgendaMaster.Tests
         public void J30_DefaultSlideTitles_AreWrittenIntoTheAgendaSlides()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Office.Run(() =>
             {
                 pane.Find<TextBox>("txtAgendaPoint_DefaultAgendaSlideTitleMain").Text = "Plan";
@@ -319,7 +308,7 @@ namespace AgendaMaster.Tests
         public void J32_SubPointDisplay_ShowsSubPointsOnEveryAgendaSlide()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Assert.Equal("Kick-off,Wrap-up", string.Join(",", Column(pres, 5, "AgendaPointDescription")));
             Office.Run(() => pane.Find<RadioButton>("rbAgendaPointShowSubPointsType1").Checked = true);
             pane.Press(Update);
@@ -330,7 +319,7 @@ namespace AgendaMaster.Tests
         public void J34_RestoreStatus_BringsBackTheSlideThePaneAndTheOpenSections()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Office.Click("btnShowAgendaMaster");
             Office.Run(() => pres.Slides[4].Select());
             pane.ClickOn("lblPresentation_Settings_Options");
@@ -371,7 +360,7 @@ namespace AgendaMaster.Tests
         public void E3_SwitchingWindows_KeepsEachPaneInStep()
         {
             AMControl first;
-            Presentation pres = Deck(out first);
+            Presentation pres = Office.AgendaDeck(out first, true);
             DocumentWindow window = Office.Get(() => Office.App.ActiveWindow);
             Office.Run(() => window.NewWindow());
             AMControl second = Office.Pane;
@@ -390,7 +379,7 @@ namespace AgendaMaster.Tests
         public void E4_SelectingASlide_OpensAndFillsTheSectionForItsType()
         {
             AMControl pane;
-            Presentation pres = Deck(out pane);
+            Presentation pres = Office.AgendaDeck(out pane, true);
             Office.Run(() => Office.App.NewSlide());
             Func<int, string> select = i => Office.Get(() =>
             {

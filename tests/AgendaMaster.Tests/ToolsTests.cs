@@ -11,17 +11,6 @@ namespace AgendaMaster.Tests
     /// <summary>Multi Edit, import, export, statistics, technical information and self-test (J14–J18, J20, J40).</summary>
     public class ToolsTests
     {
-        private static Presentation DeckWithAgenda(string licence)
-        {
-            Presentation pres = Office.NewPresentation();
-            AMControl pane = Office.Pane;
-            pane.License(licence);
-            Office.CreateAgendaPoint(pane, "Main", "Kick-off", "Ann", "30");
-            Office.CreateAgendaPoint(pane, "Sub", "Budget", "Bob", "20");
-            Office.CreateAgendaPoint(pane, "Main", "Wrap-up", "Cid", "10");
-            return pres;
-        }
-
         private static string[] SlideIds(Presentation pres)
         {
             return Office.Get(() => pres.Slides.Cast<Slide>().Select(s => s.SlideID.ToString()).ToArray());
@@ -75,7 +64,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void J14_MultiEdit_ListsTheAgenda_CancelLeavesTheSlides()
         {
-            Presentation pres = DeckWithAgenda("Pro");
+            Presentation pres = Office.AgendaDeck(out _);
             string[] before = SlideIds(pres);
 
             Office.Click("btnAgendaSlides_MultiEdit");
@@ -93,7 +82,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void J15_MultiEdit_MoveLevelEdit_UpdateReordersSlides()
         {
-            Presentation pres = DeckWithAgenda("Pro");
+            Presentation pres = Office.AgendaDeck(out _);
             string[] ids = SlideIds(pres);
             Office.Click("btnAgendaSlides_MultiEdit");
             Form form = OpenForm("AMMultiEdit");
@@ -124,7 +113,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void J15_MultiEdit_UntickingManualTitle_RestoresTheTitle()
         {
-            DeckWithAgenda("Pro");
+            Office.AgendaDeck(out _);
             Office.Click("btnAgendaSlides_MultiEdit");
             Form form = OpenForm("AMMultiEdit");
             DataGridView grid = In<DataGridView>(form, "AMMultiEdit_DataGrid");
@@ -151,7 +140,7 @@ namespace AgendaMaster.Tests
         [InlineData(true, 3)]
         public void J16_ImportAgenda_FromSavedFile(bool replace, int agendaSlides)
         {
-            Presentation source = DeckWithAgenda("Pro");
+            Presentation source = Office.AgendaDeck(out _);
             string file = Path.Combine(Path.GetTempPath(), "issue8-import-source.pptx");
             Office.Click("btnAgendaMaster_Save");
             Office.Run(() => { source.SaveAs(file); source.Close(); });
@@ -199,7 +188,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void J17_ExportToTxt_PutsTheSlideListOnTheClipboard()
         {
-            DeckWithAgenda("Pro");
+            Office.AgendaDeck(out _);
             Office.Run(() => Clipboard.Clear());
 
             Office.Click("btnExportToTxt");
@@ -214,7 +203,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void J18_SlideInformation_AddsTheStatisticsTable()
         {
-            Presentation pres = DeckWithAgenda("Pro");
+            Presentation pres = Office.AgendaDeck(out _);
             Office.Run(() => pres.Slides[1].Select());
 
             Office.Click("btnSlideInformation");
@@ -250,7 +239,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void J40_TechnicalInformation_RefreshTagsAndCallLog()
         {
-            Presentation pres = DeckWithAgenda("Pro");
+            Presentation pres = Office.AgendaDeck(out _);
             AMControl pane = DevPane();
             Office.Click("btnShowAgendaMaster");
             ClickOn(pane, "lblPresentation_Settings_About");
