@@ -471,12 +471,16 @@ namespace AgendaMaster
                 FillColumnsDataGrid_DefaultValues();
 
                 // Presentation tags are set to defaults first and are then overwritten from the
-                // presentation only when the ReadPresentationTags flag asks for it.
-                AMPresentationTags_Initialize(ref Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags, false);
-
-                if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags[0].ReadPresentationTags)
+                // presentation only when the ReadPresentationTags flag asks for it. As the slide
+                // list below, a presentation already open in another window keeps its settings.
+                if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags.Count == 0)
                 {
-                    AMPresentationTags_ReadPresentation(Globals.ThisAddIn.Application.ActivePresentation, ref Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags);
+                    AMPresentationTags_Initialize(ref Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags, false);
+
+                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags[0].ReadPresentationTags)
+                    {
+                        AMPresentationTags_ReadPresentation(Globals.ThisAddIn.Application.ActivePresentation, ref Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags);
+                    }
                 }
 
                 // The custom column name is enabled before the form is filled from the tags, and

@@ -25,6 +25,8 @@ namespace AgendaMaster
 
         // Set while the add-in handles a selection, so that the slides it selects itself don't re-enter.
         private bool selectionHandling;
+        // Set while a continuous refresh waits for the event that asked for it to end.
+        private bool refreshQueued;
 
         private void ThisAddIn_Startup(object sender, System.EventArgs e)
         {
@@ -70,6 +72,7 @@ namespace AgendaMaster
             amControl.AMControl_Update();
 
             Globals.Ribbons.AMRibbon.btnPauseRefresh.Checked = amCTPFactory.GetPauseRefreshStatus(Pres, Wn);
+            QueueRefresh();
         }
 
         private void Application_SlideSelectionChanged(PowerPoint.SlideRange SldRange)
@@ -98,7 +101,42 @@ namespace AgendaMaster
                 {
                     selectionHandling = false;
                 }
+                QueueRefresh();
             }
+        }
+
+        /// <summary>
+        /// The continuous refresh (AMRefresh) of the active window's pane, unless refresh is paused for
+        /// the window. It runs once the event that asks for it has ended, so never inside the add-in's
+        /// own work (a slide being created, a row of the pane's list being selected).
+        /// </summary>
+        private void QueueRefresh()
+        {
+            if (refreshQueued)
+            {
+                return;
+            }
+            refreshQueued = true;
+            System.Threading.SynchronizationContext.Current.Post(_ =>
+            {
+                refreshQueued = false;
+                AMCTPFactory amCTPFactory = new AMCTPFactory();
+                if (Application.Windows.Count == 0 || Application.ActivePresentation.Slides.Count == 0
+                    || amCTPFactory.GetPauseRefreshStatus(Application.ActivePresentation, Application.ActiveWindow))
+                {
+                    return;
+                }
+                AMControl amControl = amCTPFactory.GetAMControl(Application.ActivePresentation, Application.ActiveWindow);
+                selectionHandling = true;
+                try
+                {
+                    amControl?.AMRefresh(true);
+                }
+                finally
+                {
+                    selectionHandling = false;
+                }
+            }, null);
         }
 
         private void Application_PresentationNewSlide(PowerPoint.Slide Sld)

@@ -190,6 +190,26 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void E4_SelectingAnotherSlide_RefreshesTheLists_NotWhilePaused()
+        {
+            Presentation pres = ThreePoints(out AMControl pane);
+            Select(pres, 3);
+            Set(pane, p => p.Find<TextBox>("txtAgendaPointDuration").Text = "40");
+            pane.Press("btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Save");
+            Select(pres, 4);
+            Assert.Equal(new[] { "1|Kick-off|Ann|09:00 - 09:40|40 Min.", "*2|Wrap-up|Cid|09:40 - 09:50|10 Min." }, Office.ListRows(pres, 4));
+
+            Select(pres, 3);
+            Office.Click("btnPauseRefresh");
+            Set(pane, p => p.Find<TextBox>("txtAgendaPointDuration").Text = "50");
+            pane.Press("btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Save");
+            Select(pres, 4);
+            Assert.Equal("1|Kick-off|Ann|09:00 - 09:40|40 Min.", Office.ListRows(pres, 4)[0]);
+            Office.Click("btnPauseRefresh");
+            Assert.Equal("1|Kick-off|Ann|09:00 - 09:50|50 Min.", Office.ListRows(pres, 4)[0]);
+        }
+
+        [Fact]
         public void J35_PlainSlideTitle_SetManually()
         {
             Presentation pres = ThreePoints(out AMControl pane);

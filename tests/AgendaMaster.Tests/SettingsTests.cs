@@ -376,6 +376,22 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void E3_ANewWindow_StartsFromThePresentationsCurrentSettings()
+        {
+            Presentation pres = Office.NewPresentation();
+            AMControl first = Office.Pane;
+            DocumentWindow window = Office.Get(() => Office.App.ActiveWindow);
+            Office.Run(() => first.Find<TextBox>("txtPresentationMetaData_Title").Text = "Window One");
+            first.Press(Update);
+            Office.Run(() => window.NewWindow());
+            Assert.Equal("Window One", Texts(Office.Pane, "txtPresentationMetaData_Title"));
+
+            Office.Run(() => window.Activate());
+            Office.Click("btnAgendaMaster_Save");
+            Assert.Contains("|rr|nn|Window One|rr|nn|", Office.Get(() => pres.Tags["AGENDAMASTERPRESENTATIONTAGS"]));
+        }
+
+        [Fact]
         public void E4_SelectingASlide_OpensAndFillsTheSectionForItsType()
         {
             AMControl pane;
