@@ -186,12 +186,10 @@ namespace AgendaMasterHost
             if (count == 0) windowMenu.DropDownItems.Add(new ToolStripMenuItem("(no windows)") { Enabled = false });
         }
 
-        // Runs a command or a ribbon click; what it throws is shown, not fatal; then the window is refreshed.
         // File New: a blank presentation with one title slide, as PowerPoint opens it.
         void NewPresentation()
         {
-            PPT.Presentation pres = app.Presentations.Add();
-            pres.Slides.AddSlide(1, pres.Designs[1].SlideMaster.CustomLayouts[1]).Select();
+            app.Presentations.AddWithTitleSlide();
         }
 
         // Slide > Hide Slide: hides the current slide in the slide show, or shows it again, as PowerPoint's command does.
@@ -201,6 +199,7 @@ namespace AgendaMasterHost
                 s.SlideShowTransition.Hidden = s.SlideShowTransition.Hidden == Office.MsoTriState.msoTrue ? Office.MsoTriState.msoFalse : Office.MsoTriState.msoTrue;
         }
 
+        // Runs a command or a ribbon click; what it throws is shown, not fatal; then the window is refreshed.
         void Run(Action action)
         {
             try { action(); }

@@ -179,11 +179,24 @@ namespace Microsoft.Office.Interop.PowerPoint
 
         public Presentation Add(MsoTriState WithWindow = MsoTriState.msoTrue)
         {
+            return Create(Util.On(WithWindow), false);
+        }
+
+        /// <summary>Host part: what the user's File New does: a presentation in its own window that already holds
+        /// its title slide (the first layout, in view) when NewPresentation and AfterNewPresentation come.</summary>
+        public Presentation AddWithTitleSlide()
+        {
+            return Create(true, true);
+        }
+
+        private Presentation Create(bool withWindow, bool titleSlide)
+        {
             var p = new Presentation(app);
             p.name = "Presentation" + (++app.untitled);
             p.Designs.Add("Office Theme");
+            if (titleSlide) p.Slides.AddSlide(1, p.Designs[1].SlideMaster.CustomLayouts[1]);
             list.Add(p);
-            DocumentWindow w = Util.On(WithWindow) ? app.OpenWindow(p) : null;
+            DocumentWindow w = withWindow ? app.OpenWindow(p) : null;
             app.OnNewPresentation(p);
             app.OnAfterNewPresentation(p);
             if (w != null) app.OnWindowActivate(w);

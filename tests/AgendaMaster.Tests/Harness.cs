@@ -103,9 +103,7 @@ namespace AgendaMaster.Tests
                     AddIn = new ThisAddIn(Factory, null);
                     AddInHost.Load(AddIn);
                 }
-                Presentation pres = App.Presentations.Add();
-                pres.Slides.AddSlide(1, pres.Designs[1].SlideMaster.CustomLayouts[1]).Select();
-                return pres;
+                return App.Presentations.AddWithTitleSlide();
             });
         }
 

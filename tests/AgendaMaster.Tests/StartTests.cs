@@ -24,5 +24,12 @@ namespace AgendaMaster.Tests
             Assert.NotEqual("", Office.Get(() => reopened.Slides[1].Tags["AGENDAMASTERSLIDETAGS"]));
             Assert.NotNull(Office.Pane);
         }
+
+        [Fact]
+        public void NewPresentationsTitleSlideIsListedAsSlide()
+        {
+            Office.NewPresentation();
+            Assert.Equal("Slide", Office.Get(() => Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[1].AgendaSlideType));
+        }
     }
 }
