@@ -658,14 +658,14 @@ namespace AgendaMaster.AMClasses
                 amSlideTags[amSlideTagsIndex].AgendaPointType_Level = amSlideTagsAgendaPointLevel + 1;
 
                 // Unless Single Slide is checked, the entries after the point are also made
-                // deeper. Only agenda Sub entries are examined. The walk stops at the first one
-                // whose level is not deeper than the selected point's old level, which limits the
-                // change to the point's own sub-tree.
+                // deeper. Only agenda entries are examined. The walk stops at the first one, Main or
+                // Sub, whose level is not deeper than the selected point's old level, which limits
+                // the change to the point's own sub-tree.
                 if (!cbSingleSlide.Checked)
                 {
                     for (int i = amSlideTagsIndex + 1; i < amSlideTags.Count; i++)
                     {
-                        if (amSlideTags[i].AgendaSlideType == "Agenda" && amSlideTags[i].AgendaPointType == "Sub")
+                        if (amSlideTags[i].AgendaSlideType == "Agenda")
                         {
                             if (amSlideTags[i].AgendaPointType_Level > amSlideTagsAgendaPointLevel)
                             {
@@ -720,7 +720,7 @@ namespace AgendaMaster.AMClasses
                     {
                         for (int i = amSlideTagsIndex + 1; i < amSlideTags.Count; i++)
                         {
-                            if (amSlideTags[i].AgendaSlideType == "Agenda" && amSlideTags[i].AgendaPointType == "Sub")
+                            if (amSlideTags[i].AgendaSlideType == "Agenda")
                             {
                                 if (amSlideTags[i].AgendaPointType_Level > amSlideTagsAgendaPointLevel)
                                 {

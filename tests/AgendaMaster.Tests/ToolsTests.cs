@@ -111,6 +111,31 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void J15_MultiEdit_LevelUp_StopsAtTheNextMainPoint()
+        {
+            Office.NewPresentation();
+            AMControl pane = Office.Pane;
+            pane.License("Pro");
+            Office.CreateAgendaPoint(pane, "Main", "Closing", "Ann", "10");
+            Office.CreateAgendaPoint(pane, "Main", "Q&A", "Bob", "10");
+            Office.CreateAgendaPoint(pane, "Main", "Kick-off", "Cid", "10");
+            Office.CreateAgendaPoint(pane, "Sub", "Budget", "Dan", "10");
+            Office.Click("btnAgendaSlides_MultiEdit");
+            Form form = OpenForm("AMMultiEdit");
+            DataGridView grid = In<DataGridView>(form, "AMMultiEdit_DataGrid");
+
+            Office.Run(() =>
+            {
+                grid.CurrentCell = grid["AgendaPointDescription", 2];
+                In<Button>(form, "btnIncreaseSubLevel").PerformClick();
+            });
+            var rows = Office.Get(() => grid.Rows.Cast<DataGridViewRow>().Skip(1)
+                .Select(r => r.Cells["AgendaPointNumber_DisplayValue"].Value + " " + r.Cells["AgendaPointDescription"].Value).ToArray());
+            Assert.Equal(new[] { "1 Closing", "1.1 Q&A", "2 Kick-off", "2.1 Budget" }, rows);
+            Office.Run(() => form.Close());
+        }
+
+        [Fact]
         public void J15_MultiEdit_UntickingManualTitle_RestoresTheTitle()
         {
             Office.AgendaDeck(out _);
