@@ -754,6 +754,7 @@ namespace AgendaMaster
             btnToC_Settings_Menue_TableOfContent_Controls_Update.Enabled = false;
             btnToC_Settings_Menue_TableOfContent_Controls_Save.Enabled = false;
             btnToC_Settings_Menue_Options_Controls_Update.Enabled = false;
+            btnToC_Settings_Menue_Options_Controls_Save.Enabled = false;
             btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Update.Enabled = false;
             btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Save.Enabled = false;
             btnAgendaPoint_Settings_Menue_Text_Controls_Save.Enabled = false;
@@ -778,6 +779,7 @@ namespace AgendaMaster
                         btnToC_Settings_Menue_TableOfContent_Controls_Update.Enabled = true;
                         btnToC_Settings_Menue_TableOfContent_Controls_Save.Enabled = true;
                         btnToC_Settings_Menue_Options_Controls_Update.Enabled = true;
+                        btnToC_Settings_Menue_Options_Controls_Save.Enabled = true;
                     }
 
                     break;

@@ -52,6 +52,18 @@ namespace AgendaMaster.Tests
             Assert.Equal("*Description", Office.ListRows(pres, 2).First());
         }
 
+        [Fact]
+        public void J07_OptionsSave_EnabledOnTheToCSlideOnly()
+        {
+            Presentation pres = AgendaTests.ThreePoints(out AMControl pane);
+            Office.Click("btnTableOfContent_Create");
+            Button save = pane.Find<Button>("btnToC_Settings_Menue_Options_Controls_Save");
+            Office.Run(() => pres.Slides[4].Select());
+            Assert.False(Office.Get(() => save.Enabled));
+            Office.Run(() => pres.Slides[5].Select());
+            Assert.True(Office.Get(() => save.Enabled));
+        }
+
         [Theory]
         [InlineData("rbToC_OnePage_ByAgendaPoints", 10, "2")]
         [InlineData("rbToC_PageSplit_ByAgendaPoints", 10, "2,1")]
