@@ -647,8 +647,8 @@ namespace AgendaMaster
                                         {
                                             if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[2, ShapeGroupSCK, 1]) && Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[3, ShapeGroupSCK, 1]))
                                             {
-                                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[2, ShapeGroupSCK, 2]))
-                                                { //Main
+                                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[ShapeGroupID, ShapeGroupSCK, 2]))
+                                                {
                                                     // The start position is taken from the first
                                                     // drawable shape only when nothing has been stacked
                                                     // yet, for example when there is no header row.

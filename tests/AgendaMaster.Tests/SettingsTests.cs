@@ -237,6 +237,19 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void J24_SubRows_FollowTheSubTicks()
+        {
+            AMControl pane;
+            Presentation pres = Office.AgendaDeck(out pane, true);
+            pane.ClickOn("lblPresentation_Settings_Columns");
+            DataGridView grid = pane.Find<DataGridView>("dgColumnsAgendaSlides");
+            Office.Run(() => { Tick(grid, "dgColumnsAgendaSlides_SubPoint", 5, "True"); Tick(grid, "dgColumnsAgendaSlides_Header", 6, "True"); });
+            pane.Press(Update);
+            Assert.Equal(new[] { "4" }, Column(pres, 4, "AgendaPointSlideNo"));
+            Assert.Equal(new[] { "# S", "0" }, Column(pres, 4, "AgendaPointSlidesCount"));
+        }
+
+        [Fact]
         public void J25_NumberingStart_RenumbersThePoints()
         {
             AMControl pane;
