@@ -220,7 +220,7 @@ namespace AgendaMaster
             OShape.Height = Convert.ToSingle(amLayouts[amLayout].ArrShapeSettings_AgendaPoint[ShapeGroupID, iShape, 6]);
             ShapesToBeGrouped.Add(OShape.Name);
 
-            createHyperlinksOnColumn(iSlideId, iAgendaPointId, OShape, Globals.ThisAddIn.amShapeDisplayNames[iShape]);
+            createHyperlinksOnColumn(iSlideId, iAgendaPointId, OShape, Globals.ThisAddIn.amHyperlinkShapes[Globals.ThisAddIn.amShapeTechnicalNames[iShape]]);
 
         }
         /// <summary>
@@ -301,7 +301,7 @@ namespace AgendaMaster
             OShape.Height = Convert.ToSingle(amLayouts[amLayout].ArrShapeSettings_ToC[ShapeGroupID, iShape, 6]);
             ShapesToBeGrouped.Add(OShape.Name);
 
-            createHyperlinksOnColumn(iSlideId, iAgendaPointId, OShape, Globals.ThisAddIn.amShapeDisplayNames[iShape]);
+            createHyperlinksOnColumn(iSlideId, iAgendaPointId, OShape, Globals.ThisAddIn.amHyperlinkShapes[Globals.ThisAddIn.amShapeTechnicalNames[iShape]]);
 
         }
         private void GroupShapes(Microsoft.Office.Interop.PowerPoint.Slide oSlide, List<string> ShapesToBeGrouped)

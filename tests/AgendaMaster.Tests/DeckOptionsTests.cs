@@ -68,6 +68,21 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void J26_HyperlinkColumn_CustomColumn_LinksItsCells_AlsoRenamed()
+        {
+            pane.ClickOn("lblPresentation_Settings_Columns");
+            Office.Run(() => SettingsTests.Tick(pane.Find<DataGridView>("dgColumnsToC"), "dgColumnsToC_MainPoint", 8, "True"));
+            pane.Press(SettingsTests.Update);
+            Choose("cbHyperlinkColumnSelection", "Custom Column");
+            Office.Click("btnAgendaSlides_Update");
+            Assert.Equal("258,3,Goto Slide 3 - 1 - Kick-off", Link(ShapeOn(2, "AgendaPoint_3_ShapeName_AgendaPointCustomColumn")));
+
+            Office.Run(() => pane.Find<TextBox>("txtCustomColumn_Name").Text = "Room");
+            pane.Press(SettingsTests.Update);
+            Assert.Equal("258,3,Goto Slide 3 - 1 - Kick-off", Link(ShapeOn(2, "AgendaPoint_3_ShapeName_AgendaPointCustomColumn")));
+        }
+
+        [Fact]
         public void J27_HyperlinkOnEverySlide_TitleLinksBackOnRefresh_DoNotSetAsksAndRemoves()
         {
             Choose("cbHyperlinkOnEverySlideField", "Title");
