@@ -403,7 +403,7 @@ namespace AgendaMaster
         /// </summary>
         private void sendWatermarkToFront(Slide oSlide)
         {
-            if (cbWatermark_ManageByAgendaMaster.Checked == false)
+            if (cbWatermark_ManageByAgendaMaster.Checked == true)
             {
                 try
                 {

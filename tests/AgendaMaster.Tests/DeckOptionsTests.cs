@@ -217,6 +217,15 @@ namespace AgendaMaster.Tests
             Assert.Equal("False True False False", Watermarked());
         }
 
+        [Fact]
+        public void J33_ManagedWatermark_StaysInFrontOfTheRedrawnList()
+        {
+            Office.Run(() => pane.Find<CheckBox>("cbWatermark_ManageByAgendaMaster").Checked = true);
+            pane.Press("btnPresentation_Settings_Menue_Presentation_Controls_Update");
+            Office.Click("btnAgendaSlides_Update");
+            Assert.Equal("AgendaMaster_Watermark", Office.Get(() => pres.Slides[3].Shapes.Cast<Shape>().Last().Name));
+        }
+
         private string Watermarked()
         {
             return Office.Get(() => string.Join(" ", pres.Slides.Cast<Slide>().Select(s => s.Shapes.Cast<Shape>().Any(x => x.Name == "AgendaMaster_Watermark"))));
