@@ -594,6 +594,10 @@ namespace AgendaMaster
                     Behaviour_AgendaPoint_Options_SlideTitles();
                 }
             }
+            else if (sender is CheckBox)
+            {
+                Behaviour_AgendaPoint_Options_SlideTitles();
+            }
         }
 
         private void BtnAgendaPoint_Settings_Menue_Options_Controls_Save_Click(object sender, EventArgs e)

@@ -222,6 +222,21 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void J36_TitleCheckBoxes_EnableTheirChoices()
+        {
+            Presentation pres = ThreePoints(out AMControl pane);
+            Select(pres, 3);
+            pane.ClickOn("lblAgendaPoint_Settings_Options");
+            Set(pane, p => p.Find<CheckBox>("cbSetSlideTitle_Main").Checked = false);
+            pane.ClickOn("cbSetSlideTitleBelowAgendaPoint_Main");
+            Assert.False(Office.Get(() => pane.Find<Panel>("grpSetSlideTitle_Main_ValueType").Enabled));
+            Assert.False(Office.Get(() => pane.Find<Panel>("grpSetSlideTitleBelowAgendaPoint_Main_ValueType").Enabled));
+
+            pane.ClickOn("cbSetSlideTitleBelowAgendaPoint_Main");
+            Assert.True(Office.Get(() => pane.Find<Panel>("grpSetSlideTitleBelowAgendaPoint_Main_Source").Enabled));
+        }
+
+        [Fact]
         public void J37_SetAllTitles_AfterYes()
         {
             Presentation pres = ThreePoints(out AMControl pane);
