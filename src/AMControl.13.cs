@@ -744,7 +744,7 @@ namespace AgendaMaster
 
                 string[] row0 = { x.ToString(), o.Id.ToString(), o.ZOrderPosition.ToString(), o.Name, sText, o.Type.ToString(), sPlaceholder };
 
-                lstShapes.Rows.Add(row0);
+                lstShapes.Rows.Insert(lstShapes.Rows.Count, row0);
                 x = x + 1;
             }
         }

@@ -244,6 +244,8 @@ namespace AgendaMaster.Tests
             Office.Click("btnShowAgendaMaster");
             ClickOn(pane, "lblPresentation_Settings_About");
             ClickOn(pane, "lblPresentation_Settings_Menue_TechnicalInformation");
+            // Shown in the host's window, the pane has its handles, and Mono's grid enters the first row it adds.
+            Office.Run(() => pane.CreateControl());
 
             pane.Press("btnPresentation_Settings_Menue_TechnicalInformation_Controls_Refresh");
             Assert.Contains("AGENDASHAPESGROUPED = TRUE", Office.Get(() => pane.Find<TextBox>("lstSlideTags").Text));
