@@ -403,7 +403,7 @@ namespace AgendaMaster
         /// </summary>
         private void sendWatermarkToFront(Slide oSlide)
         {
-            if (cbWatermark_ManageByAgendaMaster.Checked == false)
+            if (cbWatermark_ManageByAgendaMaster.Checked == true)
             {
                 try
                 {
@@ -748,7 +748,7 @@ namespace AgendaMaster
 
                 string[] row0 = { x.ToString(), o.Id.ToString(), o.ZOrderPosition.ToString(), o.Name, sText, o.Type.ToString(), sPlaceholder };
 
-                lstShapes.Rows.Add(row0);
+                lstShapes.Rows.Insert(lstShapes.Rows.Count, row0);
                 x = x + 1;
             }
         }

@@ -647,8 +647,8 @@ namespace AgendaMaster
                                         {
                                             if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[2, ShapeGroupSCK, 1]) && Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[3, ShapeGroupSCK, 1]))
                                             {
-                                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[2, ShapeGroupSCK, 2]))
-                                                { //Main
+                                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_AgendaPoint[ShapeGroupID, ShapeGroupSCK, 2]))
+                                                {
                                                     // The start position is taken from the first
                                                     // drawable shape only when nothing has been stacked
                                                     // yet, for example when there is no header row.
@@ -754,6 +754,7 @@ namespace AgendaMaster
             btnToC_Settings_Menue_TableOfContent_Controls_Update.Enabled = false;
             btnToC_Settings_Menue_TableOfContent_Controls_Save.Enabled = false;
             btnToC_Settings_Menue_Options_Controls_Update.Enabled = false;
+            btnToC_Settings_Menue_Options_Controls_Save.Enabled = false;
             btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Update.Enabled = false;
             btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Save.Enabled = false;
             btnAgendaPoint_Settings_Menue_Text_Controls_Save.Enabled = false;
@@ -778,6 +779,7 @@ namespace AgendaMaster
                         btnToC_Settings_Menue_TableOfContent_Controls_Update.Enabled = true;
                         btnToC_Settings_Menue_TableOfContent_Controls_Save.Enabled = true;
                         btnToC_Settings_Menue_Options_Controls_Update.Enabled = true;
+                        btnToC_Settings_Menue_Options_Controls_Save.Enabled = true;
                     }
 
                     break;

@@ -68,6 +68,21 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void J26_HyperlinkColumn_CustomColumn_LinksItsCells_AlsoRenamed()
+        {
+            pane.ClickOn("lblPresentation_Settings_Columns");
+            Office.Run(() => SettingsTests.Tick(pane.Find<DataGridView>("dgColumnsToC"), "dgColumnsToC_MainPoint", 8, "True"));
+            pane.Press(SettingsTests.Update);
+            Choose("cbHyperlinkColumnSelection", "Custom Column");
+            Office.Click("btnAgendaSlides_Update");
+            Assert.Equal("258,3,Goto Slide 3 - 1 - Kick-off", Link(ShapeOn(2, "AgendaPoint_3_ShapeName_AgendaPointCustomColumn")));
+
+            Office.Run(() => pane.Find<TextBox>("txtCustomColumn_Name").Text = "Room");
+            pane.Press(SettingsTests.Update);
+            Assert.Equal("258,3,Goto Slide 3 - 1 - Kick-off", Link(ShapeOn(2, "AgendaPoint_3_ShapeName_AgendaPointCustomColumn")));
+        }
+
+        [Fact]
         public void J27_HyperlinkOnEverySlide_TitleLinksBackOnRefresh_DoNotSetAsksAndRemoves()
         {
             Choose("cbHyperlinkOnEverySlideField", "Title");
@@ -200,6 +215,15 @@ namespace AgendaMaster.Tests
             Office.Run(() => pane.Find<CheckBox>("cbWatermark_ShowOnAgendaSlides").Checked = false);
             pane.Press("btnPresentation_Settings_Menue_Presentation_Controls_Update");
             Assert.Equal("False True False False", Watermarked());
+        }
+
+        [Fact]
+        public void J33_ManagedWatermark_StaysInFrontOfTheRedrawnList()
+        {
+            Office.Run(() => pane.Find<CheckBox>("cbWatermark_ManageByAgendaMaster").Checked = true);
+            pane.Press("btnPresentation_Settings_Menue_Presentation_Controls_Update");
+            Office.Click("btnAgendaSlides_Update");
+            Assert.Equal("AgendaMaster_Watermark", Office.Get(() => pres.Slides[3].Shapes.Cast<Shape>().Last().Name));
         }
 
         private string Watermarked()
