@@ -86,7 +86,7 @@ namespace AgendaMaster
                 // control gives a 320-wide control and a 320-wide pane.
                 amCTP.Width = ctpControl.Width;
 
-                Globals.ThisAddIn.amCTPs.Add(new AMCTPFactory() { OPresentation = Globals.ThisAddIn.Application.ActivePresentation, ODW = Globals.ThisAddIn.Application.ActiveWindow, OCTP = amCTP, OAMControl = ctpControl });
+                Globals.ThisAddIn.amCTPs.Add(new AMCTPFactory() { OPresentation = oPresentation, ODW = oDW, OCTP = amCTP, OAMControl = ctpControl });
 
                 ctpControl.BackColor = ColorTranslator.FromHtml("#E6E6E6");
 
