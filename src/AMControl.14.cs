@@ -390,8 +390,9 @@ namespace AgendaMaster
             decimal formattedNumber;
             // Ceiling division in integers, so the later Math.Ceiling has nothing left to round.
             // For example, 23 points at 10 per slide gives (23 + 10 - 1) / 10 = 3 pages.
+            // A ToC without points still gets its one page.
             formattedNumber = (decimal)((AgendaPointsFullToC + AgendaPointsPerToC - 1) / AgendaPointsPerToC);
-            formattedNumber = Math.Ceiling(formattedNumber);
+            formattedNumber = Math.Max(1m, Math.Ceiling(formattedNumber));
             TotalToCPages = Convert.ToInt16(formattedNumber);
             TotalToCPages_Current = TotalToCPages;
 
@@ -421,6 +422,8 @@ namespace AgendaMaster
 
             if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].ToCPagesBy == 2)
             {
+                AgendaPointsFullToC = AgendaPointsFullToC - Convert.ToInt16(AgendaPointsCurrent);
+                TotalToCPages_Current--;
                 for (int i = 2; i <= TotalToCPages; i++)
                     //0.1.2.1. Create an additional agenda slide
                     //0.1.2.2. Write AgendaMaster slide tags for additional slides
