@@ -68,6 +68,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMDesignLayout", "ReadDesigns", 0);
             amDesigns.Clear();
+            amLayouts.Clear();
             foreach (PowerPoint.Design oDesign in oPresentation.Designs)
             {
                 // Only designs whose names begin with "AgendaMaster " are listed. The list name
@@ -323,8 +324,8 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMDesignLayout", "ReadLayouts", 0);
 
-            // This empties amLayouts every time a design is read.
-            amLayouts.Clear();
+            // This removes only the earlier entries of the design being read.
+            amLayouts.RemoveAll(l => l.DesignIndex == oDesign.Index);
             foreach (PowerPoint.CustomLayout oLayout in oDesign.SlideMaster.CustomLayouts)
             {
                 // Layouts with Index 1 and 2 are skipped. A name must be longer than the
