@@ -688,17 +688,16 @@ namespace AgendaMaster
                                             break;
                                         // MasterSlide (wich is the one directly above)
                                         case 2:
-                                            // In this case the text is taken from a description,
-                                            // not from a sub title.
+                                            // In this case the text is taken from a sub title.
                                             if (sldTag.ParentId == 0)
                                             {
                                                 intMainTitleBelow_SourceSlideId = 0;
-                                                txtMainTitle = sldTag.AgendaPointDescription;
+                                                txtMainTitle = sldTag.SlideTitleSub;
                                             }
                                             else
                                             {
                                                 intMainTitleBelow_SourceSlideId = sldTag.ParentId;
-                                                txtMainTitle = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[sldTag.ParentId].AgendaPointDescription;
+                                                txtMainTitle = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[sldTag.ParentId].SlideTitleSub;
                                             }
                                             break;
                                         // actual Agenda Slide
