@@ -387,8 +387,8 @@ namespace AgendaMaster
                         txtSlideTitleMain_Slide.Text                     = amSlideItem.SlideTitleMain;
                         txtSlideTitleSub_Slide.Text                      = amSlideItem.SlideTitleSub;
 
-                        cbSetSlideTitle_ByAgendaMaster_Main.Checked      = amSlideItem.SetSlideTitleBelowAgendaPoint_Main;
-                        cbSetSlideTitle_ByAgendaMaster_Sub.Checked       = amSlideItem.SetSlideTitleBelowAgendaPoint_Sub;
+                        cbSetSlideTitle_ByAgendaMaster_Main.Checked      = amSlideItem.SetSlideTitle_Main;
+                        cbSetSlideTitle_ByAgendaMaster_Sub.Checked       = amSlideItem.SetSlideTitle_Sub;
                         cbSetSlideTitle_Manually_Main.Checked            = amSlideItem.SetSlideTitle_Manually_Main;
                         cbSetSlideTitle_Manually_Sub.Checked             = amSlideItem.SetSlideTitle_Manually_Sub;
                         txtSlideTitleMain_Slide_FromSource.Text          = amSlideItem.SlideTitleMain_FromSource; 
