@@ -50,69 +50,75 @@ namespace AgendaMaster
             // import file's tags.
             AMValues.fireEvent = false;
             OpenFileDialog openFileDialog1 = new OpenFileDialog();
-            openFileDialog1.Filter = "PowerPoint Presentations|*.pptx";
-            openFileDialog1.Title = "Select a PowerPoint Presentation";
-            openFileDialog1.InitialDirectory = @"c:\";
-            openFileDialog1.FilterIndex = 2;
-            openFileDialog1.RestoreDirectory = true;
-
-            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            try
             {
-                sAgendaImportFileName.Text = openFileDialog1.FileName;
-                // returns opened presentation, query to get presentation object:
-                var PowerPointApplication = Globals.ThisAddIn.Application;
-                var pptPresentations = PowerPointApplication.Presentations;
-                // The file is opened untitled and without a window, so the user does not see it
-                // and the source file cannot be saved over.
-                var pptPresentation = pptPresentations.Open(FileName: openFileDialog1.FileName, Untitled: Microsoft.Office.Core.MsoTriState.msoTrue, WithWindow: Microsoft.Office.Core.MsoTriState.msoFalse);
+                openFileDialog1.Filter = "PowerPoint Presentations|*.pptx";
+                openFileDialog1.Title = "Select a PowerPoint Presentation";
+                openFileDialog1.InitialDirectory = @"c:\";
+                openFileDialog1.FilterIndex = 2;
+                openFileDialog1.RestoreDirectory = true;
 
-                //Gather Tags from import and create list
-                //Presentation of AMSlideTag is 0 while Presentation object is referenced by ID
-                AMTags_Initialize(pptPresentation, false, cbAgendaImport_PresentationSettings.Checked , true);
-
-                //Remove slides that are not of interest because only the overview is needed
-                if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count > 1)
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    // The loop runs backwards so that RemoveAt does not shift entries still to be
-                    // checked. It stops at 1 so that the totals in entry 0 are kept.
-                    for (int slideMain = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count-1; slideMain > 0; slideMain--)
+                    sAgendaImportFileName.Text = openFileDialog1.FileName;
+                    // returns opened presentation, query to get presentation object:
+                    var PowerPointApplication = Globals.ThisAddIn.Application;
+                    var pptPresentations = PowerPointApplication.Presentations;
+                    // The file is opened untitled and without a window, so the user does not see it
+                    // and the source file cannot be saved over.
+                    var pptPresentation = pptPresentations.Open(FileName: openFileDialog1.FileName, Untitled: Microsoft.Office.Core.MsoTriState.msoTrue, WithWindow: Microsoft.Office.Core.MsoTriState.msoFalse);
+
+                    //Gather Tags from import and create list
+                    //Presentation of AMSlideTag is 0 while Presentation object is referenced by ID
+                    AMTags_Initialize(pptPresentation, false, cbAgendaImport_PresentationSettings.Checked , true);
+
+                    //Remove slides that are not of interest because only the overview is needed
+                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count > 1)
                     {
-                        if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[slideMain].AgendaSlideType != "Agenda")
+                        // The loop runs backwards so that RemoveAt does not shift entries still to be
+                        // checked. It stops at 1 so that the totals in entry 0 are kept.
+                        for (int slideMain = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count-1; slideMain > 0; slideMain--)
                         {
-                            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.RemoveAt(slideMain);
+                            if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[slideMain].AgendaSlideType != "Agenda")
+                            {
+                                Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.RemoveAt(slideMain);
+                            }
                         }
                     }
-                }
 
-                //Fill the global import variable
-                amSlideTags_Import = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.GetRange(0, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count);
+                    //Fill the global import variable
+                    amSlideTags_Import = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.GetRange(0, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count);
 
-                //Close pptPresentation File
-                pptPresentation.Close();
-                if (System.Runtime.InteropServices.Marshal.IsComObject(pptPresentation)) System.Runtime.InteropServices.Marshal.ReleaseComObject(pptPresentation);
-                pptPresentations = null;
-                PowerPointApplication = null;
+                    //Close pptPresentation File
+                    pptPresentation.Close();
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(pptPresentation)) System.Runtime.InteropServices.Marshal.ReleaseComObject(pptPresentation);
+                    pptPresentations = null;
+                    PowerPointApplication = null;
 
-                //only fill the datagridview if certain requirements are met
-                if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].TotalMainPoints > 0 | Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].TotalSubPoints > 0)
-                {
-                    AgendaContent_Fill(listAgendaContent_Import, true, false, true);
-                    AgendaContent_SelectAll(listAgendaContent_Import, true);
-                    btnImport_Menue_General_Controls_Import.Enabled = true;
-                }
-                else
-                {
-                    btnImport_Menue_General_Controls_Import.Enabled = false;
-                    listAgendaContent_Import.Items.Clear();
-                    listAgendaContent_Import.Items.Add(new ListViewItem(new string[] { "", "There is no agenda to import", "" }));
+                    //only fill the datagridview if certain requirements are met
+                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].TotalMainPoints > 0 | Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].TotalSubPoints > 0)
+                    {
+                        AgendaContent_Fill(listAgendaContent_Import, true, false, true);
+                        AgendaContent_SelectAll(listAgendaContent_Import, true);
+                        btnImport_Menue_General_Controls_Import.Enabled = true;
+                    }
+                    else
+                    {
+                        btnImport_Menue_General_Controls_Import.Enabled = false;
+                        listAgendaContent_Import.Items.Clear();
+                        listAgendaContent_Import.Items.Add(new ListViewItem(new string[] { "", "There is no agenda to import", "" }));
+                    }
                 }
             }
-            //Assign back the variable with the existing tags
-            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Clear();
-            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags = tempSlideTags.GetRange(0, tempSlideTags.Count);
+            finally
+            {
+                //Assign back the variable with the existing tags
+                Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Clear();
+                Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags = tempSlideTags.GetRange(0, tempSlideTags.Count);
 
-            openFileDialog1.Dispose();
-            AMValues.fireEvent = true;
+                openFileDialog1.Dispose();
+                AMValues.fireEvent = true;
+            }
         }
     }
 }
