@@ -47,7 +47,7 @@ namespace AgendaMaster
 
             if (index == -1)
             {
-                Globals.ThisAddIn.amPresentations.Add(new AMPresentations(oPresentation, Globals.ThisAddIn.Application.ActiveWindow, false));
+                Globals.ThisAddIn.amPresentations.Add(new AMPresentations(oPresentation, oDW, false));
                 // After the add, the recursive call is expected to find the new entry and return
                 // its index.
                 index = GetPresentation(oPresentation, oDW);
