@@ -126,6 +126,11 @@ namespace AgendaMaster
             {
                 // 2. if the Task Panel is not visible, the display must be forced since the import feature is located within the Task Panel. 
                 amControl.Visible = true;
+                Microsoft.Office.Tools.CustomTaskPane AgendaMasterCTP = CTPFactory.GetCTP(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+                if (AgendaMasterCTP != null)
+                {
+                    AgendaMasterCTP.Visible = true;
+                }
 
                 // 3. Fetch the status of the Import Agenda button: if it is displayed, then display the Import Agenda panel.
                 //    if the opposite, let's make the import agenda panel hidden.
