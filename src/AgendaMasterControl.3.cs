@@ -21,6 +21,7 @@ namespace AgendaMaster
             object[] oShapes = new object[16];
             var sIDCode = "";
             int slideindex;
+            int iSelectSlideID;
             int iOldSlideIndex = 0;
             int iOldSlideID = 0;
             int iAgendaPointsForSlideType = 0;
@@ -103,6 +104,7 @@ namespace AgendaMaster
                 oSlide = PApplicationApplication.ActiveWindow.View.Slide;
 
                 slideindex = oSlide.SlideIndex;
+                iSelectSlideID = oSlide.SlideID;
                 temp6 = panelcontrols.get(objCustomTaskPane, "AgendaMasterPanLevel_5_PresentationSettings_OptionsSections");
                 AgendaSlideCreateSection = (CheckBox)temp6.Controls["AgendaSlideCreateSection"];
                 AgendaSlideCreateSectionForSubAgendaPoints = (CheckBox)temp6.Controls["AgendaSlideCreateSectionForSubAgendaPoints"];
@@ -157,6 +159,7 @@ namespace AgendaMaster
                                 oSlide = Globals.ThisAddIn.Application.ActivePresentation.Slides.AddSlide(oSlide.SlideIndex + 1, oCustomLayout);
                                 oSlide.Select();
                                 slideindex = oSlide.SlideIndex;
+                                iSelectSlideID = oSlide.SlideID;
 
                                 // When bFireEvent is false the call comes from an import, so the
                                 // tag data is taken as passed and the form is not read.
@@ -375,7 +378,7 @@ namespace AgendaMaster
                                     {
                                         iAgendaPointsPerToCCurrent = iAgendaPointsPerToC;
                                         decimal iNumberOfToCSlides = (iAgendaPointsForSlideType + (iAgendaPointsPerToCCurrent - 1)) / iAgendaPointsPerToCCurrent;
-                                        iNumberOfToCSlides = Math.Ceiling(iNumberOfToCSlides);
+                                        iNumberOfToCSlides = Math.Max(1m, Math.Ceiling(iNumberOfToCSlides));
                                         decimal oo = Convert.ToDecimal(iAgendaPointsWithSubAgendaPoints_0) / iNumberOfToCSlides;
                                         oo = Math.Ceiling(oo);
                                         iAgendaPointsPerToCCurrent = Convert.ToInt32(oo);
@@ -877,7 +880,14 @@ namespace AgendaMaster
                 Cursor.Current = Cursors.Default;
                 // This reselects the slide that was current, or the newly added slide, after all
                 // insertions and deletions.
-                PApplication.Slides[slideindex].Select();
+                foreach (Slide oFindSlide in PApplication.Slides)
+                {
+                    if (oFindSlide.SlideID == iSelectSlideID)
+                    {
+                        slideindex = oFindSlide.SlideIndex;
+                    }
+                }
+                PApplication.Slides[Math.Min(slideindex, PApplication.Slides.Count)].Select();
             }
         }
     }
