@@ -33,6 +33,12 @@ namespace AgendaMaster
                 lbl = (Label)pan.Controls.Find("lblExist" + AgendaValues.arrShapeNames[i], true)[0];
                 lbl.Visible = false;
                 pan.Controls["lblExistInfo"].Visible = false;
+                AgendaValues.arrShapeExist_Main[i] = false;
+                AgendaValues.arrShapeExist_Main[i + 8] = false;
+                AgendaValues.arrShapeExist_Sub[i] = false;
+                AgendaValues.arrShapeExist_Sub[i + 8] = false;
+                AgendaValues.arrShapeExists[i] = false;
+                AgendaValues.arrShapeExists[i + 8] = false;
                 //ShapeToC
                 chk = (CheckBox)pan.Controls[AgendaValues.arrShapeToCCheckBoxNames[i]];
                 chk.BackColor = SystemColors.Control;
@@ -62,7 +68,7 @@ namespace AgendaMaster
                         // arrShapeExist_Main keeps Active results in 0..7 and InActive results in
                         // 8..15. This pass only ever sets entries to true and never clears them.
                         AgendaValues.arrShapeExist_Main[i] = true;
-                        // This is set true here and cleared only by the Main InActive pass. Row i
+                        // This is set true here and cleared by the first loop and the Main InActive pass. Row i
                         // ends up true only when both the Active and InActive shapes are found.
                         AgendaValues.arrShapeExists[i] = true;
                         bolshapeexist = true;
