@@ -143,11 +143,8 @@ namespace AgendaMaster
                 else
                 {
                     string x = boxAM_ShapeThemes.Text;
-                    // The theme box text is cut at its last space, and only the part before it is
-                    // used as the theme name. For example, "Blue Theme 2" gives "Blue Theme". Text
-                    // without a space makes LastIndexOf return -1, so Substring throws and the
-                    // catch below reports it.
-                    string sSlideThemes = x.Substring(0, x.LastIndexOf(' '));
+                    // The theme box text is used as the theme name as it is.
+                    string sSlideThemes = x;
 
                     // Stays 0 when no theme name matches, so the first theme is used as a
                     // fallback.
@@ -238,9 +235,8 @@ namespace AgendaMaster
                 else if (AgendaMasterPane.saMShapeThemes.Count > 0 && boxAM_ShapeThemes.SelectedItem != null)
                 {
                     string x = boxAM_ShapeThemes.Text;
-                    // Same trimming as in btnAM_addAfterSlide_Click: the text after the last space
-                    // is dropped.
-                    string sThemeIndx = x.Substring(0, x.LastIndexOf(' '));
+                    // As in btnAM_addAfterSlide_Click, the theme box text is the theme name.
+                    string sThemeIndx = x;
 
                     int thindex = 0;
                     for (int l = 0; l < AgendaMasterPane.saMShapeThemes.Count; l++)
@@ -414,7 +410,7 @@ namespace AgendaMaster
         /// </summary>
         private void boxAM_loadExistingAgendaName_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (PowerPointPresentation.Current.CustomShapeProperties != null)
+            if (PowerPointPresentation.Current != null && PowerPointPresentation.Current.CustomShapeProperties != null)
             {
                 sProcessText = preLoad.sSlideName[boxAM_loadExistingAgendaName.SelectedIndex];
                 new ClAgendaMaster().ClLoadExistingAgendaTemplate(sProcessText);
