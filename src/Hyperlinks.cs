@@ -7,7 +7,7 @@ namespace AgendaMaster
         public void manageHyperlinks(Microsoft.Office.Interop.PowerPoint.Shape oShape, string sAgendaPoint, string sGotoText, long iSlideIndex, long iSlideID, string sAdressType)
         {
             Microsoft.Office.Interop.PowerPoint.ActionSetting oAction = oShape.ActionSettings[Microsoft.Office.Interop.PowerPoint.PpMouseActivation.ppMouseClick];
-            oAction.Action = Microsoft.Office.Interop.PowerPoint.PpActionType.ppActionNamedSlideShow;
+            oAction.Action = Microsoft.Office.Interop.PowerPoint.PpActionType.ppActionHyperlink;
 
             oAction.Hyperlink.Address = null;
             oAction.Hyperlink.SubAddress = iSlideID.ToString() + "," + iSlideIndex.ToString() + "," + sAdressType;
