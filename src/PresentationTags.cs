@@ -136,14 +136,14 @@ namespace AgendaMaster
             if (AgendaValues.arrPresentationTags[10] != null)
                 cb.SelectedItem = AgendaValues.arrPresentationTags[10];
             else
-                cb.SelectedItem = 0;
+                cb.SelectedIndex = 0;
             chk = (CheckBox)pnlPresentationGeneralSectionOptionsHyperlinks.Controls["AgendaSlideCreateHyperlinksOnEverySlide"];
             chk.Checked = cv.isBoolean(AgendaValues.arrPresentationTags[13], false);
             cb = (ComboBox)pnlPresentationGeneralSectionOptionsHyperlinks.Controls["comboHyperlinkOnEverySlideField"];
             if (AgendaValues.arrPresentationTags[14] != null)
                 cb.SelectedItem = AgendaValues.arrPresentationTags[14];
             else
-                cb.SelectedItem = 0;
+                cb.SelectedIndex = 0;
 
 
             Control pnlPresentationGeneralSectionOptionsNumbering = panelcontrols.get(ctpTestPane, "AgendaMasterPanLevel_5_PresentationSettings_OptionsNumbering");
