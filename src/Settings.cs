@@ -59,7 +59,7 @@ namespace AgendaMaster
             // Column 1 holds the slide index, 8 the duration in minutes, 10 the offset from the
             // start time, 11 the time slot text, 16 the count of non-agenda slides that follow, 20
             // the outline number and 21 the count of sub points.
-            int iShapeCounter = 0, iSlideCounter = 0, iAgendaSlideStartNumberParent = 0, iAgendaSlideStartNumberTemp = 0;
+            int iShapeCounter = 0, iSlideCounter = 0, iAgendaSlideStartNumberParent = 0, iAgendaSlideStartNumberTemp = -1;
             int iAgendaSlideStartNumber = AgendaValues.AgendaSlideStartNumber;
             // Starts one below the start number because each main point increments it before use,
             // so the first main point gets AgendaSlideStartNumber as its order.
@@ -209,10 +209,9 @@ namespace AgendaMaster
                             {
                                 sParentText = arraySlideTemp[0, 6];
                                 
-                                // Closes the previous main point. A zero index means no earlier
-                                // main point exists, so a main point on the very first slide is
-                                // never closed this way.
-                                if (iAgendaSlideStartNumberTemp != 0)
+                                // Closes the previous main point. An index of -1 means no earlier
+                                // main point exists.
+                                if (iAgendaSlideStartNumberTemp != -1)
                                 {
                                     arstrSlide[iAgendaSlideStartNumberTemp, 21] = iSubSlideCount.ToString();
                                     // Duration from sub points
@@ -276,7 +275,7 @@ namespace AgendaMaster
                                     }
                                     else
                                     {
-                                        if (iAgendaSlideStartNumberTemp != 0)
+                                        if (iAgendaSlideStartNumberTemp != -1)
                                         {
                                             arraySlideTemp[0, 13] = false.ToString();
                                             arraySlideTemp[0, 14] = arstrSlide[iAgendaSlideStartNumberTemp, 6];
@@ -299,7 +298,7 @@ namespace AgendaMaster
                                 // On the first sub of a main point, the main point's own duration,
                                 // already added to the running offset, is taken back out. The subs
                                 // then start at the main point's start time instead of after it.
-                                if (arrPresentationTags[18] == "DurationFromSubPoints" && iSubSlideCount == 1)
+                                if (arrPresentationTags[18] == "DurationFromSubPoints" && iSubSlideCount == 1 && iAgendaSlideStartNumberTemp != -1)
                                 {
                                     if (int.TryParse(arstrSlide[iAgendaSlideStartNumberTemp, 8], out iDurationSubTotal))
                                         iParent -= iDurationSubTotal;
@@ -548,7 +547,7 @@ namespace AgendaMaster
                 slideParent.Tags.Add("AGENDASLIDE_21", iSubSlideCount.ToString());
 
             // Firing the last slide in the presentation
-            if (iAgendaSlideStartNumberTemp != 0)
+            if (iAgendaSlideStartNumberTemp != -1)
             {
                 arstrSlide[iAgendaSlideStartNumberTemp, 21] = iSubSlideCount.ToString();
                 if (arrPresentationTags[18] == "DurationFromSubPoints")
