@@ -199,6 +199,11 @@ namespace AgendaMaster
             if (amControl != null)
             {
                 amControl.Visible = true;
+                var ctpAgendaMaster = ctpFactory.GetCTP(Globals.ThisAddIn.Application.ActivePresentation, Globals.ThisAddIn.Application.ActiveWindow);
+                if (ctpAgendaMaster != null)
+                {
+                    ctpAgendaMaster.Visible = true;
+                }
                 // The toggle's Checked state decides whether the import form opens or closes.
                 if (((RibbonToggleButton)sender).Checked)
                 {
