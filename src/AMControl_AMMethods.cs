@@ -246,7 +246,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMHyperlinks", "setHyperlinks", 0);
             VDV.ActionSetting actionSettings = oShape.ActionSettings[VDV.PpMouseActivation.ppMouseClick];
-            actionSettings.Action = VDV.PpActionType.ppActionNamedSlideShow;
+            actionSettings.Action = VDV.PpActionType.ppActionHyperlink;
             // Clearing Address keeps the link internal to the presentation. The remove loops rely
             // on this, because they only clear shapes whose Address is null.
             actionSettings.Hyperlink.Address = null;
