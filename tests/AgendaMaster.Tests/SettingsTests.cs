@@ -108,6 +108,23 @@ namespace AgendaMaster.Tests
         }
 
         [Fact]
+        public void J03_TwoAgendaMasterDesigns_EachKeepsItsLayouts()
+        {
+            Presentation pres = Office.NewPresentation();
+            AMControl pane = Office.Pane;
+            pane.License("Pro");
+            Office.Run(() => pres.Designs["AgendaMaster Default Design"].Name = "Corporate");
+            Office.Click("btnDesignLayout_Update");
+            Office.Run(() => pres.Designs["Corporate"].Name = "AgendaMaster Corporate");
+            Office.Click("btnDesignLayout_Update");
+            Office.Run(() => pane.Find<ComboBox>("cbAMDesigns").SelectedItem = "Corporate");
+
+            Office.CreateAgendaPoint(pane, "Main", "Kick-off", "Ann", "30");
+
+            Assert.Equal("AgendaMaster Corporate|Kick-off", Office.Get(() => pres.Slides[2].Design.Name + "|" + string.Join(",", Office.ListRows(pres, 2).Select(r => r.Split('|')[1]))));
+        }
+
+        [Fact]
         public void J04_CheckTemplate_ListsTheTemplateShapes_AndMarksAMissingOne()
         {
             Presentation pres = Office.NewPresentation();

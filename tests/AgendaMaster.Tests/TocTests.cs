@@ -80,5 +80,29 @@ namespace AgendaMaster.Tests
             Assert.Equal(splitMode.Contains("Split"), Office.ListRows(pres, 1 + pages).Last().StartsWith("2|Wrap-up|"));
             Assert.All(Enumerable.Range(3, pages - 1), i => Assert.StartsWith("AgendaTableOfContent|rr|nn|Sub|rr|nn|", Office.Get(() => pres.Slides[i].Tags["AGENDAMASTERSLIDETAGS"])));
         }
+
+        [Theory]
+        [InlineData(4, "3,2,2")]
+        [InlineData(-3, "0")]
+        public void PageSplitting_Optimal_SpreadsThePointsEvenly(int morePoints, string rowsPerPage)
+        {
+            // Even distribution: 7 rows at 3 a page give 3, 2 and 2; a deck without points still gets its page.
+            Presentation pres = morePoints < 0 ? Office.NewPresentation() : AgendaTests.ThreePoints(out _);
+            AMControl pane = Office.Pane;
+            pane.License("Pro");
+            for (int i = 0; i < morePoints; i++) Office.CreateAgendaPoint(pane, "Main", "Point " + i, "Dan", "5");
+            Office.Run(() => pres.Slides[1].Select());
+            pane.ClickOn("lblToC_Settings");
+            Office.Run(() =>
+            {
+                pane.Find<RadioButton>("rbToC_PageSplit_ByAgendaPoints").Checked = true;
+                pane.Find<ComboBox>("cbAgendaPointsPerToCSlide").SelectedItem = "3";
+                pane.Find<CheckBox>("chOptimalToCDistribution").Checked = true;
+            });
+            pane.Press("btnToC_Settings_Menue_TableOfContent_Controls_Create");
+            int pages = rowsPerPage.Split(',').Length;
+
+            Assert.Equal(rowsPerPage, string.Join(",", Enumerable.Range(2, pages).Select(i => Office.ListRows(pres, i).Length)));
+        }
     }
 }

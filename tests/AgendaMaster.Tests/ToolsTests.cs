@@ -200,8 +200,9 @@ namespace AgendaMaster.Tests
 
             Office.NewPresentation();
             AMControl pane = Office.Pane;
-            Office.Run(() => Globals.Ribbons.AMRibbon.btnImportAgenda.Checked = false);
+            Office.Run(() => { Globals.ThisAddIn.amCTP.Visible = false; Globals.Ribbons.AMRibbon.btnImportAgenda.Checked = false; });
             Office.Click("btnImportAgenda");
+            Assert.True(Office.Get(() => Globals.ThisAddIn.amCTP.Visible));
             Assert.Equal(0, Office.Get(() => pane.Find<Control>("panImportAgenda_Body").Left));   // below its header, not beside it
             ChooseFile(file);
             pane.Press("btnAgendaImportBrowse");
