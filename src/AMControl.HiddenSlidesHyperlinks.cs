@@ -1,20 +1,7 @@
 using System.Collections.Generic;
-using MSH = Microsoft.Office.Tools.Ribbon;
-using SHM = System.Windows.Forms;
-using VDV = Microsoft.Office.Interop.PowerPoint;
-using VOC = Microsoft.Office.Core;
-using VPT = Microsoft.Office.Interop.PowerPoint;
-using WA = System.Web.Script.Serialization;
-using WCE = System.ComponentModel.DataAnnotations;
-using WSD = System.Drawing;
-using WSF = System.Windows.Forms;
-using XW = System.Xml;
-using sVNb = System.Windows.Forms;
-using sVTg = System.Drawing;
-using VAS = AgendaMaster.AMClasses;
-using VSA = System.Diagnostics;
-using m3e = Microsoft.Office.Tools;
-using s3T = System.Threading.Tasks;
+using Office = Microsoft.Office.Core;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
+using AgendaMaster.AMClasses;
 
 namespace AgendaMaster
 {
@@ -29,15 +16,15 @@ namespace AgendaMaster
             if (FillPresentationForm == false)
             {
                 int iSlideTagID = 0;
-                VDV.Application MyappC = Globals.ThisAddIn.Application;
-                VDV.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Application MyappC = Globals.ThisAddIn.Application;
+                PowerPoint.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
                 // The bar steps once per slide, so its maximum has to equal the slide count for it
                 // to end full.
                 amProgressBar.Maximum = aPrC.Slides.Count;
-                amProgressBar.VisualMode = VAS.ProgressBarDisplayMode.TextAndCurrProgress;
+                amProgressBar.VisualMode = ProgressBarDisplayMode.TextAndCurrProgress;
                 amProgressBar.CustomText = "Hide Slides - Check Slide ";
                 amProgressBar.UseWaitCursor = true;
-                foreach (VDV.Slide myslide in aPrC.Slides)
+                foreach (PowerPoint.Slide myslide in aPrC.Slides)
                 {
                     // Maps the stable SlideID to the tag index. The tag list and the slide list
                     // are not assumed to share an order.
@@ -59,7 +46,7 @@ namespace AgendaMaster
                         // The slide is addressed through the tag's SlideIndex rather than through
                         // myslide. Tag and slide must therefore agree, or a different slide gets
                         // hidden.
-                        aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = VOC.MsoTriState.msoTrue;
+                        aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoTrue;
                         switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].AgendaSlideType)
                         {
                             case "AgendaTableOfContent":
@@ -92,7 +79,7 @@ namespace AgendaMaster
                         // survives a recalculation.
                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].HideSlideManually == false)
                         {
-                            aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = VOC.MsoTriState.msoFalse;
+                            aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoFalse;
                         }
                     }
                     amProgressBar.PerformStep();
@@ -103,7 +90,7 @@ namespace AgendaMaster
                 // Resets the bar to its idle look so the next long operation starts from zero.
                 amProgressBar.Value = 0;
                 amProgressBar.UseWaitCursor = false;
-                amProgressBar.VisualMode = VAS.ProgressBarDisplayMode.NoText;
+                amProgressBar.VisualMode = ProgressBarDisplayMode.NoText;
             }
         }
 
@@ -113,8 +100,8 @@ namespace AgendaMaster
         /// </summary>
         public void hideSlideInitialize(int iSlideId)
         {
-            VDV.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
-            if (aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden == VOC.MsoTriState.msoTrue )
+            PowerPoint.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
+            if (aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden == Office.MsoTriState.msoTrue )
             {
                 switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType)
                 {
@@ -137,7 +124,7 @@ namespace AgendaMaster
             AMStatistics_Add("AMHideSlides", "hideSlide", Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideNumber);
             if (FillPresentationForm == false)
             {
-                VDV.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
                 // The inherited flag is recomputed from the parent before the hide decision is
                 // made. A parent that hides everything below it, or that itself inherited such a
                 // hide, passes the hide down one level. ParentId must be a valid index into
@@ -156,7 +143,7 @@ namespace AgendaMaster
                     && !(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType == "Agenda" & Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaPointType == "Main" & cbGlobalHideSlidesMain.Checked)
                     && !(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType == "Agenda" & Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaPointType == "Sub" & cbGlobalHideSlidesSub.Checked)) || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HideAgendaSlideInPresentationViewAllBelowFromParentId || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HideSlideManually)
                 {
-                    aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = VOC.MsoTriState.msoTrue;
+                    aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoTrue;
                     switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType)
                     {
                         case "AgendaTableOfContent":
@@ -175,7 +162,7 @@ namespace AgendaMaster
                     // A manual hide is left in place, just as in the bulk pass.
                     if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HideSlideManually == false)
                     {
-                        aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = VOC.MsoTriState.msoFalse;
+                        aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoFalse;
                     }
                 }
             }
@@ -227,11 +214,11 @@ namespace AgendaMaster
         /// <summary>
         /// Clears the click action and every hyperlink part, so no jump is left on the shape.
         /// </summary>
-        public void removeHyperlinks(VDV.Shape oShape)
+        public void removeHyperlinks(PowerPoint.Shape oShape)
         {
             AMStatistics_Add("AMHyperlinks", "removeHyperlinks", 0);
-            VDV.ActionSetting actionSettings = oShape.ActionSettings[VDV.PpMouseActivation.ppMouseClick];
-            actionSettings.Action = VDV.PpActionType.ppActionNone;
+            PowerPoint.ActionSetting actionSettings = oShape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick];
+            actionSettings.Action = PowerPoint.PpActionType.ppActionNone;
             actionSettings.Hyperlink.TextToDisplay = null;
             actionSettings.Hyperlink.Address = null;
             actionSettings.Hyperlink.SubAddress = null;
@@ -242,11 +229,11 @@ namespace AgendaMaster
         /// sAgendaPoint is not read here. Every caller passes sGotoText as sGotoAddressType, so
         /// that text ends up both in the SubAddress and in the screen tip.
         /// </summary>
-        public void setHyperlinks(VDV.Shape oShape, string sAgendaPoint, string sGotoText, System.Int64 iSlideGotoIndex, System.Int64 iSlideGotoId, string sGotoAddressType)
+        public void setHyperlinks(PowerPoint.Shape oShape, string sAgendaPoint, string sGotoText, System.Int64 iSlideGotoIndex, System.Int64 iSlideGotoId, string sGotoAddressType)
         {
             AMStatistics_Add("AMHyperlinks", "setHyperlinks", 0);
-            VDV.ActionSetting actionSettings = oShape.ActionSettings[VDV.PpMouseActivation.ppMouseClick];
-            actionSettings.Action = VDV.PpActionType.ppActionHyperlink;
+            PowerPoint.ActionSetting actionSettings = oShape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick];
+            actionSettings.Action = PowerPoint.PpActionType.ppActionHyperlink;
             // Clearing Address keeps the link internal to the presentation. The remove loops rely
             // on this, because they only clear shapes whose Address is null.
             actionSettings.Hyperlink.Address = null;
@@ -260,9 +247,9 @@ namespace AgendaMaster
         {
             if (FillPresentationForm == false)
             {
-                VDV.Application MyPre = Globals.ThisAddIn.Application;
-                VDV.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
-                VDV.Slide mySlide = getSelectedSlide(MyPre);
+                PowerPoint.Application MyPre = Globals.ThisAddIn.Application;
+                PowerPoint.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Slide mySlide = getSelectedSlide(MyPre);
                 AMStatistics_Add("AMHyperlinks", "removeHyperlinkColumnSelection", mySlide.SlideNumber);
                 // The Tag works as a re-entry guard. Setting SelectedIndex back to the old value
                 // raises the change event again. That nested call sees "DoNotFire", only restores
@@ -305,9 +292,9 @@ namespace AgendaMaster
         {
             if (FillPresentationForm == false)
             {
-                VDV.Application MyPre = Globals.ThisAddIn.Application;
-                VDV.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
-                VDV.Slide mySlide = getSelectedSlide(MyPre);
+                PowerPoint.Application MyPre = Globals.ThisAddIn.Application;
+                PowerPoint.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Slide mySlide = getSelectedSlide(MyPre);
                 AMStatistics_Add("AMHyperlinks", "removeHyperlinksOnEverySlideField", mySlide.SlideNumber);
                 // Uses the same Fire/DoNotFire re-entry guard as the column selection.
                 if (((System.Windows.Forms.ComboBox)sender).Tag.ToString() == "Fire")
@@ -320,40 +307,40 @@ namespace AgendaMaster
                             // Goes through every slide because the chosen field can carry a link
                             // on every slide.
                             amProgressBar.Maximum = aPr.Slides.Count;
-                            amProgressBar.VisualMode = VAS.ProgressBarDisplayMode.TextAndCurrProgress;
+                            amProgressBar.VisualMode = ProgressBarDisplayMode.TextAndCurrProgress;
                             amProgressBar.CustomText = "Remove Hyperlink on Slide ";
                             amProgressBar.UseWaitCursor = true;
-                            foreach (VDV.Slide myslide in aPr.Slides)
+                            foreach (PowerPoint.Slide myslide in aPr.Slides)
                             {
-                                foreach (VDV.Shape shape in myslide.Shapes)
+                                foreach (PowerPoint.Shape shape in myslide.Shapes)
                                 {
                                     // protects the agenda pointshapes
                                     if (shape.Tags["AgendaPointShape"] != "True")
                                     {
-                                        if (shape.Type == VOC.MsoShapeType.msoPlaceholder)
+                                        if (shape.Type == Office.MsoShapeType.msoPlaceholder)
                                         {
-                                            if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderTitle)
+                                            if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderTitle)
                                             {
                                                 // Only shapes without an Address are cleared. These
                                                 // are the internal jumps set by this add-in, so
                                                 // external web links stay untouched.
-                                                if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                                if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                             }
-                                            if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderSubtitle)
+                                            if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderSubtitle)
                                             {
-                                                if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                                if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                             }
-                                            if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderFooter)
+                                            if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderFooter)
                                             {
-                                                if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                                if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                             }
-                                            if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderDate)
+                                            if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderDate)
                                             {
-                                                if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                                if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                             }
-                                            if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderSlideNumber)
+                                            if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderSlideNumber)
                                             {
-                                                if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                                if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                             }
                                         }
                                     }
@@ -362,7 +349,7 @@ namespace AgendaMaster
                             }
                             amProgressBar.Value = 0;
                             amProgressBar.UseWaitCursor = false;
-                            amProgressBar.VisualMode = VAS.ProgressBarDisplayMode.NoText;
+                            amProgressBar.VisualMode = ProgressBarDisplayMode.NoText;
                             // The new selection is stored only after a confirmed removal. A
                             // refusal restores the old one instead.
                             cbHyperlinkOnEverySlideField_PreviousSelectedIndex.Text = cbHyperlinkOnEverySlideField.SelectedIndex.ToString();
@@ -391,7 +378,7 @@ namespace AgendaMaster
             if (FillPresentationForm == false)
             {
                 AMStatistics_Add("AMHyperlinks", "manageHyperlinksOnEverySlide", Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideNumber);
-                VDV.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
                 // Index 0 means no field should carry links, so this slide is left as it is.
                 if (cbHyperlinkOnEverySlideField.SelectedIndex != 0)
                 {
@@ -403,19 +390,19 @@ namespace AgendaMaster
                     if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId].AgendaSlideType == "AgendaTableOfContent") sGotoText = sGotoText + " - ToC";
                     // Only the slide belonging to iSlideId is visited, so this runs once per
                     // slide.
-                    foreach (VDV.Shape shape in aPr.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].Shapes)
+                    foreach (PowerPoint.Shape shape in aPr.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].Shapes)
                     {
                         // protects the agenda pointshapes
                         if (shape.Tags["AgendaPointShape"] != "True")
                         {
-                            if (shape.Type == VOC.MsoShapeType.msoPlaceholder)
+                            if (shape.Type == Office.MsoShapeType.msoPlaceholder)
                             {
-                                if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderTitle)
+                                if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderTitle)
                                 {
                                     // Existing internal links are cleared first on every matching
                                     // placeholder, so a change of field leaves no stale link on
                                     // the field chosen before.
-                                    if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                    if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                     // The selected text is compared against fixed display names.
                                     // Renaming an entry in amShapeDisplayNames stops the matching
                                     // branch from firing.
@@ -429,9 +416,9 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderSubtitle)
+                                if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderSubtitle)
                                 {
-                                    if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                    if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                     if (cbHyperlinkOnEverySlideField.SelectedItem.ToString() == "Sub-Title")
                                     {
                                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId != 0)
@@ -440,9 +427,9 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderFooter)
+                                if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderFooter)
                                 {
-                                    if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                    if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                     if (cbHyperlinkOnEverySlideField.SelectedItem.ToString() == "Footer")
                                     {
                                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId != 0)
@@ -451,9 +438,9 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderDate)
+                                if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderDate)
                                 {
-                                    if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                    if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                     if (cbHyperlinkOnEverySlideField.SelectedItem.ToString() == "Date and time")
                                     {
                                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId != 0)
@@ -462,9 +449,9 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                if (shape.PlaceholderFormat.Type == VDV.PpPlaceholderType.ppPlaceholderSlideNumber)
+                                if (shape.PlaceholderFormat.Type == PowerPoint.PpPlaceholderType.ppPlaceholderSlideNumber)
                                 {
-                                    if (shape.ActionSettings[VDV.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
+                                    if (shape.ActionSettings[PowerPoint.PpMouseActivation.ppMouseClick].Hyperlink.Address == null) removeHyperlinks(shape);
                                     if (cbHyperlinkOnEverySlideField.SelectedItem.ToString() == "Slide number")
                                     {
                                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId != 0)
@@ -484,7 +471,7 @@ namespace AgendaMaster
         /// Adds a jump from an agenda shape to the slide of agenda point iAgendaPointId. This
         /// happens only when the selected column is "All" or matches ShapeName.
         /// </summary>
-        public void createHyperlinksOnColumn(int iSlideId, int iAgendaPointId, VDV.Shape oShape, string ShapeName)
+        public void createHyperlinksOnColumn(int iSlideId, int iAgendaPointId, PowerPoint.Shape oShape, string ShapeName)
         {
             AMStatistics_Add("AMHyperlinks", "createHyperlinksOnColumn", Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideNumber);
             if (cbHyperlinkColumnSelection.SelectedIndex != 0 && cbHyperlinkColumnSelection != null)
