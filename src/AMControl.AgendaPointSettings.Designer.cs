@@ -4,8 +4,6 @@ using System;
 using System.Linq;
 using Microsoft.Office.Core;
 
-using PPT = Microsoft.Office.Interop.PowerPoint;
-using alias = Microsoft.Office.Interop.PowerPoint;
 using System.Drawing.Text;
 using AgendaMaster.Properties;
 

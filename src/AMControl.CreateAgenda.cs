@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using Microsoft.Office.Core;
 using Microsoft.Office.Interop.PowerPoint;
 using Microsoft.Office.Tools.Ribbon;
-using Powerpoint = Microsoft.Office.Interop.PowerPoint;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 using Microsoft.Win32;
 
@@ -17,10 +16,10 @@ namespace AgendaMaster
 {
     public partial class AMControl : System.Windows.Forms.UserControl
     {
-        private void AMMain_CreateAgenda(Powerpoint.Presentation oPresentation, ref int amSlideTagId, ref int DesignID, ref int LayoutID, int amSlideTagsID_MainToC, ref int AgendaPointNumber_To_MultipleToC, int FirstAgendaPointBelowToC, int FirstAgendaPointBelowToC_Main)
+        private void AMMain_CreateAgenda(PowerPoint.Presentation oPresentation, ref int amSlideTagId, ref int DesignID, ref int LayoutID, int amSlideTagsID_MainToC, ref int AgendaPointNumber_To_MultipleToC, int FirstAgendaPointBelowToC, int FirstAgendaPointBelowToC_Main)
         {
             // This sub is for all Agenda types, individual and multipleToC
-            Powerpoint.Slide oSlide = oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].SlideIndex];
+            PowerPoint.Slide oSlide = oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].SlideIndex];
 
             AMStatistics_Add("AMControl", "AMMain_CreateAgenda", oSlide.SlideNumber);
 
@@ -790,12 +789,12 @@ namespace AgendaMaster
         //' In this version are only AgendaSlide activated by using the navigation on the 'contents' layout   --> So it can be assumed that a new slide is normal
         //' but maybe later on it could be possible to add  'agendaslides' to threads  oder Main Headliners
         //' Therefore this Sub 'SetDefaultValuesOnNewSlide' is only to clean up this changes (if existing) but in future it has to do more (conditions exist already)
-        public void SetDefaultValuesOnNewSlide(Powerpoint.Slide oSlide)
+        public void SetDefaultValuesOnNewSlide(PowerPoint.Slide oSlide)
         {
             AMStatistics_Add("AMControl", "SetDefaultValuesOnNewSlide", oSlide.SlideNumber);
 
-            Powerpoint.Application powerpointApp = Globals.ThisAddIn.Application;
-            Powerpoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Application powerpointApp = Globals.ThisAddIn.Application;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             // Reads the slide's tags into the current presentation's tag list, then syncs the list
             // with the presentation. The read must happen before the sync.

@@ -7,7 +7,7 @@ using System.Resources;
 using System.Runtime;
 using System.Windows.Forms;
 
-using PPTools = Microsoft.Office.Interop.PowerPoint;
+using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 
 using System.Diagnostics;
 
@@ -139,7 +139,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "CreateShape_Header_AgendaPoint", oSlide.SlideNumber);
 
-            PPTools.Shape OShape;
+            PowerPoint.Shape OShape;
 
             var OShapeTemplate = amLayouts[amLayout].OShape[ShapeGroupID, iShape];
 
@@ -177,7 +177,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "CreateShape_AgendaPoint", oSlide.SlideNumber);
 
-            PPTools.Shape OShape;
+            PowerPoint.Shape OShape;
 
             var OShapeTemplate = amLayouts[amLayout].OShape[ShapeGroupID, iShape];
 
@@ -231,7 +231,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "CreateShape_Header_ToC", oSlide.SlideNumber);
 
-            PPTools.Shape OShape;
+            PowerPoint.Shape OShape;
 
             var OShapeTemplate = amLayouts[amLayout].OShape[ShapeGroupID, iShape];
 
@@ -270,7 +270,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "CreateShape_Header_ToC", oSlide.SlideNumber);
 
-            PPTools.Shape OShape;
+            PowerPoint.Shape OShape;
 
             var OShapeTemplate = amLayouts[amLayout].OShape[ShapeGroupID, iShape];
 
@@ -309,7 +309,7 @@ namespace AgendaMaster
             AMStatistics_Add("AMControl", "GroupShapes", oSlide.SlideNumber);
 
             String[] ShapeNames = ShapesToBeGrouped.ToArray();
-            PPTools.ShapeRange ShapeRange = oSlide.Shapes.Range(ShapeNames);
+            PowerPoint.ShapeRange ShapeRange = oSlide.Shapes.Range(ShapeNames);
 
             // Group needs at least two shapes, so a single shape stays ungrouped. The slide tag
             // records which case applies, so later code knows whether the "FenmeLixShapes" group
@@ -357,7 +357,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "GotoSlide", 0);
 
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             // A SlideID of 0 is skipped. If FindBySlideID fails, the exception is swallowed and
             // the selection stays where it was.
@@ -374,17 +374,17 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "GotoFirstSlide", 0);
 
-            PPTools.Application oApplication = Globals.ThisAddIn.Application;
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             // The index of the last slide equals Slides.Count, so this loop bound covers every
             // slide.
             int oPresentationSlidesLastIndex = oPresentation.Slides[oPresentation.Slides.Count].SlideIndex;
-            PPTools.Slide oSlide = getSelectedSlide(oApplication);
+            PowerPoint.Slide oSlide = getSelectedSlide(oApplication);
 
             for (int iSlides = 1; iSlides <= oPresentationSlidesLastIndex; iSlides++)
             {
-                PPTools.Slide slide = oPresentation.Slides[iSlides];
+                PowerPoint.Slide slide = oPresentation.Slides[iSlides];
 
                 // The first slide whose tag type is "Agenda" or "AgendaTableOfContent" gets
                 // selected. Every slide must have an entry in amSlideTags for this lookup.
@@ -400,16 +400,16 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "GotoPreviousSlide", 0);
 
-            PPTools.Application oApplication = Globals.ThisAddIn.Application;
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
-            PPTools.Slide oSlide = getSelectedSlide(oApplication);
+            PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Slide oSlide = getSelectedSlide(oApplication);
 
             // The search starts just before the selected slide and walks backwards. On slide 1 the
             // loop never runs and nothing changes.
             for (int iPresentationSlidesIndex = oSlide.SlideIndex - 1; iPresentationSlidesIndex >= 1;
                     iPresentationSlidesIndex--)
             {
-                PPTools.Slide slide = oPresentation.Slides[iPresentationSlidesIndex];
+                PowerPoint.Slide slide = oPresentation.Slides[iPresentationSlidesIndex];
                 if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(slide.SlideID)].AgendaSlideType == "Agenda" || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(slide.SlideID)].AgendaSlideType == "AgendaTableOfContent")
                 {
                     slide.Select();
@@ -422,18 +422,18 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "GotoNextSlide", 0);
 
-            PPTools.Application oApplication = Globals.ThisAddIn.Application;
+            PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
 
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             int oPresentationSlidesLastIndex = oPresentation.Slides[oPresentation.Slides.Count].SlideIndex;
-            PPTools.Slide oSlide = getSelectedSlide(oApplication);
+            PowerPoint.Slide oSlide = getSelectedSlide(oApplication);
 
             // The search starts just after the selected slide. On the last slide nothing is
             // selected.
             for (int iPresentationSlidesIndex = oSlide.SlideIndex + 1; iPresentationSlidesIndex <= oPresentationSlidesLastIndex; iPresentationSlidesIndex++)
             {
-                PPTools.Slide slide = oPresentation.Slides[iPresentationSlidesIndex];
+                PowerPoint.Slide slide = oPresentation.Slides[iPresentationSlidesIndex];
 
                 if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(slide.SlideID)].AgendaSlideType == "Agenda" || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(slide.SlideID)].AgendaSlideType == "AgendaTableOfContent")
                 {
@@ -450,18 +450,18 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "GotoLastSlide", 0);
 
-            PPTools.Application oApplication = Globals.ThisAddIn.Application;
+            PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
 
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
             int oPresentationSlidesLastIndex = oPresentation.Slides[oPresentation.Slides.Count].SlideIndex;
-            PPTools.Slide oSlide = getSelectedSlide(oApplication);
+            PowerPoint.Slide oSlide = getSelectedSlide(oApplication);
 
             // The search runs backwards from the end and stops before the selected slide, so it
             // finds the last agenda slide after the current one. If there is none, the selection
             // stays put.
             for (int iPresentationSlidesIndex = oPresentationSlidesLastIndex; iPresentationSlidesIndex > oSlide.SlideIndex; iPresentationSlidesIndex--)
             {
-                PPTools.Slide slide = oPresentation.Slides[iPresentationSlidesIndex];
+                PowerPoint.Slide slide = oPresentation.Slides[iPresentationSlidesIndex];
 
                 if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(slide.SlideID)].AgendaSlideType == "Agenda" || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(slide.SlideID)].AgendaSlideType == "AgendaTableOfContent")
                 {
@@ -481,10 +481,10 @@ namespace AgendaMaster
             if (SelectedItems.Count > 0)
             {
 
-                PPTools.Application oApplication = Globals.ThisAddIn.Application;
+                PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
 
-                PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
-                PPTools.Slide oSlide = oApplication.ActiveWindow.View.Slide;
+                PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Slide oSlide = oApplication.ActiveWindow.View.Slide;
 
                 // Sub-item 2 holds the slide's SlideID as text. The jump happens only when it
                 // differs from the slide on display, which avoids reselecting the same slide.
@@ -528,10 +528,10 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "BtnAgendaPoint_Settings_Menue_Text_Controls_Save_Click", 0);
 
-            PPTools.Application oApplication = Globals.ThisAddIn.Application;
+            PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
 
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
-            PPTools.Slide oSlide = oApplication.ActiveWindow.View.Slide;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Slide oSlide = oApplication.ActiveWindow.View.Slide;
 
             // The slide type is read before RemoveAt, because afterwards the entry is gone.
             // ReadForm then rebuilds the entry from the form with that same type.
@@ -604,9 +604,9 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "BtnAgendaPoint_Settings_Menue_Options_Controls_Save_Click", 0);
 
-            PPTools.Application oApplication = Globals.ThisAddIn.Application;
-            PPTools.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
-            PPTools.Slide oSlide = oApplication.ActiveWindow.View.Slide;
+            PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.Slide oSlide = oApplication.ActiveWindow.View.Slide;
 
             AMSlideTags_UpdateItem("Agenda", false);
         }

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Office.Interop.PowerPoint;
 
 
-using MSO = Microsoft.Office.Interop.PowerPoint;
 
 using System.Windows.Forms;
 
