@@ -16,15 +16,14 @@ namespace AgendaMaster
             if (FillPresentationForm == false)
             {
                 int iSlideTagID = 0;
-                PowerPoint.Application MyappC = Globals.ThisAddIn.Application;
-                PowerPoint.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
                 // The bar steps once per slide, so its maximum has to equal the slide count for it
                 // to end full.
-                amProgressBar.Maximum = aPrC.Slides.Count;
+                amProgressBar.Maximum = oPresentation.Slides.Count;
                 amProgressBar.VisualMode = ProgressBarDisplayMode.TextAndCurrProgress;
                 amProgressBar.CustomText = "Hide Slides - Check Slide ";
                 amProgressBar.UseWaitCursor = true;
-                foreach (PowerPoint.Slide myslide in aPrC.Slides)
+                foreach (PowerPoint.Slide myslide in oPresentation.Slides)
                 {
                     // Maps the stable SlideID to the tag index. The tag list and the slide list
                     // are not assumed to share an order.
@@ -46,7 +45,7 @@ namespace AgendaMaster
                         // The slide is addressed through the tag's SlideIndex rather than through
                         // myslide. Tag and slide must therefore agree, or a different slide gets
                         // hidden.
-                        aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoTrue;
+                        oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoTrue;
                         switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].AgendaSlideType)
                         {
                             case "AgendaTableOfContent":
@@ -79,7 +78,7 @@ namespace AgendaMaster
                         // survives a recalculation.
                         if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].HideSlideManually == false)
                         {
-                            aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoFalse;
+                            oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideTagID].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoFalse;
                         }
                     }
                     amProgressBar.PerformStep();
@@ -100,8 +99,8 @@ namespace AgendaMaster
         /// </summary>
         public void hideSlideInitialize(int iSlideId)
         {
-            PowerPoint.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
-            if (aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden == Office.MsoTriState.msoTrue )
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            if (oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden == Office.MsoTriState.msoTrue )
             {
                 switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType)
                 {
@@ -124,7 +123,7 @@ namespace AgendaMaster
             AMStatistics_Add("AMHideSlides", "hideSlide", Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideNumber);
             if (FillPresentationForm == false)
             {
-                PowerPoint.Presentation aPrC = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
                 // The inherited flag is recomputed from the parent before the hide decision is
                 // made. A parent that hides everything below it, or that itself inherited such a
                 // hide, passes the hide down one level. ParentId must be a valid index into
@@ -143,7 +142,7 @@ namespace AgendaMaster
                     && !(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType == "Agenda" & Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaPointType == "Main" & cbGlobalHideSlidesMain.Checked)
                     && !(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType == "Agenda" & Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaPointType == "Sub" & cbGlobalHideSlidesSub.Checked)) || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HideAgendaSlideInPresentationViewAllBelowFromParentId || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HideSlideManually)
                 {
-                    aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoTrue;
+                    oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoTrue;
                     switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].AgendaSlideType)
                     {
                         case "AgendaTableOfContent":
@@ -162,7 +161,7 @@ namespace AgendaMaster
                     // A manual hide is left in place, just as in the bulk pass.
                     if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HideSlideManually == false)
                     {
-                        aPrC.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoFalse;
+                        oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].SlideShowTransition.Hidden = Office.MsoTriState.msoFalse;
                     }
                 }
             }
@@ -247,9 +246,9 @@ namespace AgendaMaster
         {
             if (FillPresentationForm == false)
             {
-                PowerPoint.Application MyPre = Globals.ThisAddIn.Application;
-                PowerPoint.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
-                PowerPoint.Slide mySlide = getSelectedSlide(MyPre);
+                PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
+                PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Slide mySlide = getSelectedSlide(oApplication);
                 AMStatistics_Add("AMHyperlinks", "removeHyperlinkColumnSelection", mySlide.SlideNumber);
                 // The Tag works as a re-entry guard. Setting SelectedIndex back to the old value
                 // raises the change event again. That nested call sees "DoNotFire", only restores
@@ -292,9 +291,9 @@ namespace AgendaMaster
         {
             if (FillPresentationForm == false)
             {
-                PowerPoint.Application MyPre = Globals.ThisAddIn.Application;
-                PowerPoint.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
-                PowerPoint.Slide mySlide = getSelectedSlide(MyPre);
+                PowerPoint.Application oApplication = Globals.ThisAddIn.Application;
+                PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Slide mySlide = getSelectedSlide(oApplication);
                 AMStatistics_Add("AMHyperlinks", "removeHyperlinksOnEverySlideField", mySlide.SlideNumber);
                 // Uses the same Fire/DoNotFire re-entry guard as the column selection.
                 if (((System.Windows.Forms.ComboBox)sender).Tag.ToString() == "Fire")
@@ -306,11 +305,11 @@ namespace AgendaMaster
                         {
                             // Goes through every slide because the chosen field can carry a link
                             // on every slide.
-                            amProgressBar.Maximum = aPr.Slides.Count;
+                            amProgressBar.Maximum = oPresentation.Slides.Count;
                             amProgressBar.VisualMode = ProgressBarDisplayMode.TextAndCurrProgress;
                             amProgressBar.CustomText = "Remove Hyperlink on Slide ";
                             amProgressBar.UseWaitCursor = true;
-                            foreach (PowerPoint.Slide myslide in aPr.Slides)
+                            foreach (PowerPoint.Slide myslide in oPresentation.Slides)
                             {
                                 foreach (PowerPoint.Shape shape in myslide.Shapes)
                                 {
@@ -378,7 +377,7 @@ namespace AgendaMaster
             if (FillPresentationForm == false)
             {
                 AMStatistics_Add("AMHyperlinks", "manageHyperlinksOnEverySlide", Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideNumber);
-                PowerPoint.Presentation aPr = Globals.ThisAddIn.Application.ActivePresentation;
+                PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
                 // Index 0 means no field should carry links, so this slide is left as it is.
                 if (cbHyperlinkOnEverySlideField.SelectedIndex != 0)
                 {
@@ -390,7 +389,7 @@ namespace AgendaMaster
                     if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].HyperlinkGotoId].AgendaSlideType == "AgendaTableOfContent") sGotoText = sGotoText + " - ToC";
                     // Only the slide belonging to iSlideId is visited, so this runs once per
                     // slide.
-                    foreach (PowerPoint.Shape shape in aPr.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].Shapes)
+                    foreach (PowerPoint.Shape shape in oPresentation.Slides[Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iSlideId].SlideIndex].Shapes)
                     {
                         // protects the agenda pointshapes
                         if (shape.Tags["AgendaPointShape"] != "True")
