@@ -30,8 +30,8 @@ namespace AgendaMaster
             int GlobAgendaPointsAgendaPointShowSubPoints = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags[0].AgendaSlideSettings_AgendaPointShowSubPoints;   // shows what is selected in the DropDown
 
 
-            bool cbLowestVisibleAgendaPointCut = false;
-            bool cbHighestVisibleAgendaPointCut = false;
+            bool bLowestVisibleAgendaPointCut = false;
+            bool bHighestVisibleAgendaPointCut = false;
 
             // Slots per slide. Values below 1 would make the window calculations produce empty or
             // inverted ranges.
@@ -138,8 +138,7 @@ namespace AgendaMaster
                     }
                 }
 
-                string g = GlobAgendaPointsShowCurrentAgendaPoint;
-                switch (g)
+                switch (GlobAgendaPointsShowCurrentAgendaPoint)
                 {
                     case "top":
                         // With one point per slide, or with the current point hidden, only the
@@ -158,7 +157,7 @@ namespace AgendaMaster
                                 Max_AgendaPointNumber = MainParentAgenDaPointNumber + HighestAgendaPointsSub;
                             }
                             // A cut is flagged only when sub-points remain below the window.
-                            if (Max_AgendaPointNumber < MainParentAgenDaPointNumber + HighestAgendaPointsSub) cbHighestVisibleAgendaPointCut = true;
+                            if (Max_AgendaPointNumber < MainParentAgenDaPointNumber + HighestAgendaPointsSub) bHighestVisibleAgendaPointCut = true;
                         }
                         break;
                     case "middle":
@@ -231,8 +230,8 @@ namespace AgendaMaster
                                 // The cut flags tell the drawing step to overwrite the text of the
                                 // first or last visible point, marking that more points exist
                                 // beyond this window.
-                                if (AgendaPointNumber > MainParentAgenDaPointNumber + SubPointsToCenter + 1) cbLowestVisibleAgendaPointCut = true;
-                                if (AgendaPointNumber < MainParentAgenDaPointNumber + HighestAgendaPointsSub - SubPointsToCenter) cbHighestVisibleAgendaPointCut = true;
+                                if (AgendaPointNumber > MainParentAgenDaPointNumber + SubPointsToCenter + 1) bLowestVisibleAgendaPointCut = true;
+                                if (AgendaPointNumber < MainParentAgenDaPointNumber + HighestAgendaPointsSub - SubPointsToCenter) bHighestVisibleAgendaPointCut = true;
                             }
                         }
                         break;
@@ -250,7 +249,7 @@ namespace AgendaMaster
                             // The window never starts before the first sub-point of the parent. A
                             // cut is flagged only when earlier sub-points are hidden.
                             if (Min_AgendaPointNumber < MainParentAgenDaPointNumber + 1) Min_AgendaPointNumber = MainParentAgenDaPointNumber + 1;
-                            if (Min_AgendaPointNumber > MainParentAgenDaPointNumber + 1) cbLowestVisibleAgendaPointCut = true;
+                            if (Min_AgendaPointNumber > MainParentAgenDaPointNumber + 1) bLowestVisibleAgendaPointCut = true;
                         }
                         break;
                     default:
@@ -267,8 +266,7 @@ namespace AgendaMaster
                 {
                     FirstAgendaPointBelowToC = FirstAgendaPointBelowToC_Main;
                 }
-                string gg = GlobAgendaPointsShowCurrentAgendaPoint;
-                switch (gg)
+                switch (GlobAgendaPointsShowCurrentAgendaPoint)
                 {
                     case "top":
                         if (MaxAgendaPointsPerSlide == 1 || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointDoNotShow)     // Because if  AgendaPointDoNotShow = True  -> then there is no valid AgendaPointNumber  -> overwrite here
@@ -291,7 +289,7 @@ namespace AgendaMaster
                                 // cut.
                                 if (AgendaPointNumber_To_MultipleToC > MaxAgendaPointsPerSlide)
                                 {
-                                    cbHighestVisibleAgendaPointCut = true;
+                                    bHighestVisibleAgendaPointCut = true;
                                     Max_AgendaPointNumber = AgendaPointNumber + MaxAgendaPointsPerSlide - 1;
                                 }
                                 AgendaPointNumber_To_MultipleToC--;
@@ -300,7 +298,7 @@ namespace AgendaMaster
                             {
                                 Max_AgendaPointNumber = AgendaPointNumber + MaxAgendaPointsPerSlide - 1;
                                 // A cut is flagged only if agenda points beyond the window exist.
-                                if (Max_AgendaPointNumber < HighestAgendaPointsMain) cbHighestVisibleAgendaPointCut = true;
+                                if (Max_AgendaPointNumber < HighestAgendaPointsMain) bHighestVisibleAgendaPointCut = true;
                             }
                         }
                         break;
@@ -364,8 +362,8 @@ namespace AgendaMaster
                                         }
                                     }
 
-                                    if (LastAgendaPointNumber > SubPointsToCenter + 1) cbLowestVisibleAgendaPointCut = true;
-                                    if (LastAgendaPointNumber < HighestAgendaPointsMain - SubPointsToCenter) cbHighestVisibleAgendaPointCut = true;
+                                    if (LastAgendaPointNumber > SubPointsToCenter + 1) bLowestVisibleAgendaPointCut = true;
+                                    if (LastAgendaPointNumber < HighestAgendaPointsMain - SubPointsToCenter) bHighestVisibleAgendaPointCut = true;
                                 }
                             }
                             else
@@ -416,8 +414,8 @@ namespace AgendaMaster
                                     }
                                     // Cuts are flagged when points are hidden above or below the
                                     // centred window.
-                                    if (AgendaPointNumber > SubPointsToCenter + 1) cbLowestVisibleAgendaPointCut = true;
-                                    if (AgendaPointNumber < HighestAgendaPointsMain - SubPointsToCenter) cbHighestVisibleAgendaPointCut = true;
+                                    if (AgendaPointNumber > SubPointsToCenter + 1) bLowestVisibleAgendaPointCut = true;
+                                    if (AgendaPointNumber < HighestAgendaPointsMain - SubPointsToCenter) bHighestVisibleAgendaPointCut = true;
                                 }
                             }
 
@@ -442,7 +440,7 @@ namespace AgendaMaster
 
                                 if (Min_AgendaPointNumber < FirstAgendaPointBelowToC) Min_AgendaPointNumber = FirstAgendaPointBelowToC;
                                 // A cut is flagged only when earlier points exist before the window.
-                                if (Min_AgendaPointNumber > FirstAgendaPointBelowToC) cbLowestVisibleAgendaPointCut = true;
+                                if (Min_AgendaPointNumber > FirstAgendaPointBelowToC) bLowestVisibleAgendaPointCut = true;
                             }
 
                             else
@@ -451,7 +449,7 @@ namespace AgendaMaster
                                 Max_AgendaPointNumber = AgendaPointNumber;
 
                                 if (Min_AgendaPointNumber < 1) Min_AgendaPointNumber = 1;
-                                if (Min_AgendaPointNumber > 1) cbLowestVisibleAgendaPointCut = true;
+                                if (Min_AgendaPointNumber > 1) bLowestVisibleAgendaPointCut = true;
                             }
                         }
                         break;
@@ -461,7 +459,7 @@ namespace AgendaMaster
             }
 
             // == Call new sub 'AMMain_CreateAgenda_ByNumber' as subroutine for the following, to reduce code ============================
-            AMMain_CreateAgenda_ByNumber(ref oSlide, ref amSlideTagId, ref DesignID, ref LayoutID, Min_AgendaPointNumber, Max_AgendaPointNumber, MainParentId, GlobAgendaPointsAgendaPointShowSubPoints, cbLowestVisibleAgendaPointCut, cbHighestVisibleAgendaPointCut);
+            AMMain_CreateAgenda_ByNumber(ref oSlide, ref amSlideTagId, ref DesignID, ref LayoutID, Min_AgendaPointNumber, Max_AgendaPointNumber, MainParentId, GlobAgendaPointsAgendaPointShowSubPoints, bLowestVisibleAgendaPointCut, bHighestVisibleAgendaPointCut);
 
             // == Put Watermark in fromt ===============================================================================================
             sendWatermarkToFront(oSlide);
@@ -491,7 +489,7 @@ namespace AgendaMaster
             arrGroupingShapes.Clear();  // Call the Sub for Remove ist 
 
             int AP_RecordsCount = 0;
-            int cbHorizontalGapSize = Convert.ToInt32(numHorizontalGapSize.Value);
+            int iHorizontalGapSize = Convert.ToInt32(numHorizontalGapSize.Value);
             bool OverWriteText = false;
 
             // Existing agenda shapes are removed first, so that redrawing the slide does not stack
@@ -500,8 +498,7 @@ namespace AgendaMaster
 
             Microsoft.Office.Interop.PowerPoint.Presentation oPresentation;
 
-            string argv = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType;
-            switch (argv)
+            switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType)
             {
                 // An empty LayoutType is treated the same as "List".
                 case "":
@@ -561,7 +558,7 @@ namespace AgendaMaster
 
                                 // The gap taken from numHorizontalGapSize is added between rows,
                                 // even though the rows are stacked vertically.
-                                vstackPosition = vstackPosition + ShapeHeight + cbHorizontalGapSize;
+                                vstackPosition = vstackPosition + ShapeHeight + iHorizontalGapSize;
                             }
 
                             if (ShowSubAgendaPoints == 2)       // 2 =  'No'  in 'cbAgendaPointsAgendaPointShowSubPoints.selecteditem'
@@ -668,7 +665,7 @@ namespace AgendaMaster
                                         }
 
                                         AP_RecordsCount = AP_RecordsCount + 1;
-                                        vstackPosition = vstackPosition + ShapeHeight + cbHorizontalGapSize;
+                                        vstackPosition = vstackPosition + ShapeHeight + iHorizontalGapSize;
                                     }
                                 }
 
@@ -760,8 +757,7 @@ namespace AgendaMaster
             btnAgendaPoint_Settings_Menue_Options_Controls_Save.Enabled = false;
             btnAgendaPoint_Settings_Menue_Options_Controls_Update.Enabled = false;
 
-            string argv = AgendaSlideType;
-            switch (argv)
+            switch (AgendaSlideType)
             {
                 case "Agenda":
                     btnAgendaPoint_Settings_Menue_AgedaPoint_Controls_Update.Enabled = true;
@@ -793,7 +789,6 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMControl", "SetDefaultValuesOnNewSlide", oSlide.SlideNumber);
 
-            PowerPoint.Application powerpointApp = Globals.ThisAddIn.Application;
             PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             // Reads the slide's tags into the current presentation's tag list, then syncs the list
