@@ -24,8 +24,8 @@ namespace AgendaMaster
             // active presentation so that reading the form does not reset it.
             amPresentationTags[0].ReadPresentationTags = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags[0].ReadPresentationTags;
             // This passes SelectedItem itself rather than its ToString(), unlike the combo boxes
-            // below, and calls ToString() on whatever IsString returns.
-            amPresentationTags[0].MetaData_AMDesigns = IsString(cbAMDesigns.SelectedItem, "").ToString();
+            // below.
+            amPresentationTags[0].MetaData_AMDesigns = IsString(cbAMDesigns.SelectedItem, "");
             // The date goes through DateTime.ToString(), which uses the current culture, so the
             // round trip through IsDate depends on the same culture on both sides.
             amPresentationTags[0].MetaData_StartDate = IsDate(AgendaMasterStartDate.Value.ToString(), DateTime.Now);
@@ -49,7 +49,7 @@ namespace AgendaMaster
             amPresentationTags[0].Sizing_VerticalGapSize = IsInteger(numVerticalGapSize.Value.ToString(), 1);
 
             amPresentationTags[0].CustomColumn = IsBoolean(cbCustomColumn.Checked.ToString(), false);
-            amPresentationTags[0].CustomColumn_Name = IsString(txtCustomColumn_Name.Text.ToString(), "Custom column");
+            amPresentationTags[0].CustomColumn_Name = IsString(txtCustomColumn_Name.Text, "Custom column");
 
             // Builds one row string per grid row, for example
             // "dgColumnsToC,3,Title,True,False,False". Rows are joined by "|rr|nn|" and the six
