@@ -9,7 +9,7 @@ namespace AgendaMaster.Tests
     /// <summary>Agenda points (J08–J13, J35–J38) created and changed through the ribbon and the pane.</summary>
     public class AgendaTests
     {
-        // A deck with the three points of issue 5, starting at 09:00: slides 2 Kick-off, 3 Budget (made last,
+        // A deck with three points, starting at 09:00: slides 2 Kick-off, 3 Budget (made last,
         // after the selected Kick-off), 4 Wrap-up, which ends selected.
         internal static Presentation ThreePoints(out AMControl pane, string licence = "Pro", string durationMode = "rbDurationCalculationType2")
         {

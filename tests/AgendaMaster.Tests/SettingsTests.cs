@@ -11,7 +11,7 @@ using Xunit;
 namespace AgendaMaster.Tests
 {
     /// <summary>
-    /// Issue 6: the pane's presentation settings, designs and layouts, navigation, saving the data
+    /// The pane's presentation settings, designs and layouts, navigation, saving the data
     /// (J01–J04, J21–J25, J29, J30, J32, J34) and the application events (E1–E8).
     /// </summary>
     public class SettingsTests
@@ -86,7 +86,7 @@ namespace AgendaMaster.Tests
             Assert.Contains("|rr|nn|Deck|rr|nn|", Office.Get(() => pres.Tags["AGENDAMASTERPRESENTATIONTAGS"]));
             Assert.DoesNotContain("", Office.Get(() => pres.Slides.Cast<Slide>().Select(s => s.Tags["AGENDAMASTERSLIDETAGS"]).ToList()));
 
-            SaveAndReopen(pres, "issue6-j02.pptx");
+            SaveAndReopen(pres, "save-reopen.pptx");
             AMControl reopened = Office.Pane;
             reopened.ClickOn("lblPresentation_Settings_Content");
             Assert.Equal("Deck False", Office.Get(() => reopened.Find<TextBox>("txtPresentationMetaData_Title").Text + " " + reopened.Find<CheckBox>("cbWatermark_ShowOnToCSlides").Checked));
@@ -358,7 +358,7 @@ namespace AgendaMaster.Tests
             pane.Press(Save);
             Office.Click("btnAgendaMaster_Save");
 
-            Presentation reopened = SaveAndReopen(pres, "issue6-j34.pptx");
+            Presentation reopened = SaveAndReopen(pres, "restore-status.pptx");
             AMControl again = Office.Pane;
             Assert.Equal(4, CurrentSlide());
             Assert.True(Office.Get(() => new AMCTPFactory().GetCTP(reopened, Office.App.ActiveWindow).Visible));
@@ -368,7 +368,7 @@ namespace AgendaMaster.Tests
         [Fact]
         public void E1_OpeningAFile_InitialisesItsPane()
         {
-            string file = Path.Combine(Path.GetTempPath(), "issue6-e1.pptx");
+            string file = Path.Combine(Path.GetTempPath(), "open-file.pptx");
             Office.NewPresentation();
             Office.Run(() =>
             {

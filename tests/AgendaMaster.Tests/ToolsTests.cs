@@ -166,7 +166,7 @@ namespace AgendaMaster.Tests
         public void J16_ImportAgenda_FromSavedFile(bool replace, int agendaSlides)
         {
             Presentation source = Office.AgendaDeck(out _);
-            string file = Path.Combine(Path.GetTempPath(), "issue8-import-source.pptx");
+            string file = Path.Combine(Path.GetTempPath(), "import-source.pptx");
             Office.Click("btnAgendaMaster_Save");
             Office.Run(() => { source.SaveAs(file); source.Close(); });
 
@@ -195,7 +195,7 @@ namespace AgendaMaster.Tests
         public void J16_ImportAgenda_FileWithoutAgenda_HasNothingToImport()
         {
             Presentation source = Office.NewPresentation();
-            string file = Path.Combine(Path.GetTempPath(), "issue8-import-empty.pptx");
+            string file = Path.Combine(Path.GetTempPath(), "import-empty.pptx");
             Office.Run(() => { source.SaveAs(file); source.Close(); });
 
             Office.NewPresentation();
