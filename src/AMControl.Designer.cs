@@ -6,8 +6,6 @@ namespace AgendaMaster {
         
         private int iTrialSlidesCount;
         
-        public const int iPresentationTags = 33;
-        
         public Microsoft.Office.Interop.PowerPoint.CustomLayout oLayout_EmptySlide;
         
         private System.Windows.Forms.FlowLayoutPanel flowAMControl;

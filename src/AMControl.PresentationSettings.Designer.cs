@@ -296,7 +296,7 @@ namespace AgendaMaster
             this.flowPresentation_Settings_Menue_Main.Controls.Add(this.flowPresentation_Settings_Menue_About);
             this.flowPresentation_Settings_Menue_Main.Controls.Add(this.flowPresentation_Settings_Menue_Presentation_Controls);
             this.flowPresentation_Settings_Menue_Main.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowPresentation_Settings_Menue_Main.Location = new System.Drawing.Point(iPresentationTags, 58);
+            this.flowPresentation_Settings_Menue_Main.Location = new System.Drawing.Point(33, 58);
             this.flowPresentation_Settings_Menue_Main.Margin = new System.Windows.Forms.Padding(0);
             this.flowPresentation_Settings_Menue_Main.Name = "flowPresentation_Settings_Menue_Main";
             this.flowPresentation_Settings_Menue_Main.Size = new System.Drawing.Size(478, 11380);

@@ -291,7 +291,7 @@ namespace AgendaMaster
             this.flowSlide_Settings_Menue_Slide.Controls.Add(this.flowLayoutPanel4);
             this.flowSlide_Settings_Menue_Slide.Controls.Add(this.flowLayoutPanel7);
             this.flowSlide_Settings_Menue_Slide.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowSlide_Settings_Menue_Slide.Location = new System.Drawing.Point(iPresentationTags, 58);
+            this.flowSlide_Settings_Menue_Slide.Location = new System.Drawing.Point(33, 58);
             this.flowSlide_Settings_Menue_Slide.Margin = new System.Windows.Forms.Padding(0);
             this.flowSlide_Settings_Menue_Slide.Name = "flowSlide_Settings_Menue_Slide";
             this.flowSlide_Settings_Menue_Slide.Size = new System.Drawing.Size(466, 402);
@@ -606,7 +606,7 @@ namespace AgendaMaster
             this.flowImport_Menue_Main.Controls.Add(this.flowImport_Menue_General_Main);
             this.flowImport_Menue_Main.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
             this.flowImport_Menue_Main.ForeColor = System.Drawing.Color.FromArgb(89, 89, 89);
-            this.flowImport_Menue_Main.Location = new System.Drawing.Point(iPresentationTags, 40);
+            this.flowImport_Menue_Main.Location = new System.Drawing.Point(33, 40);
             this.flowImport_Menue_Main.Margin = new System.Windows.Forms.Padding(0);
             this.flowImport_Menue_Main.Name = "flowImport_Menue_Main";
             this.flowImport_Menue_Main.Size = new System.Drawing.Size(466, 702);
@@ -770,7 +770,7 @@ namespace AgendaMaster
             this.flowLayoutPanel10.AutoSize = true;
             this.flowLayoutPanel10.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.flowLayoutPanel10.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowLayoutPanel10.Location = new System.Drawing.Point(iPresentationTags, 29);
+            this.flowLayoutPanel10.Location = new System.Drawing.Point(33, 29);
             this.flowLayoutPanel10.Margin = new System.Windows.Forms.Padding(0);
             this.flowLayoutPanel10.Name = "flowLayoutPanel10";
             this.flowLayoutPanel10.Size = new System.Drawing.Size(0, 0);
@@ -854,7 +854,7 @@ namespace AgendaMaster
             this.label1.Margin = new System.Windows.Forms.Padding(0);
             this.label1.MinimumSize = new System.Drawing.Size(112, 26);
             this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(165, iPresentationTags);
+            this.label1.Size = new System.Drawing.Size(165, 33);
             this.label1.TabIndex = 128;
             this.label1.Text = "Refresh progress";
             // 

@@ -720,7 +720,7 @@ namespace AgendaMaster
             this.flowToC_Settings_Menue_Main.Controls.Add(this.flowToC_Settings_Menue_TableOfContent);
             this.flowToC_Settings_Menue_Main.Controls.Add(this.flowToC_Settings_Menue_Options);
             this.flowToC_Settings_Menue_Main.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flowToC_Settings_Menue_Main.Location = new System.Drawing.Point(iPresentationTags, 58);
+            this.flowToC_Settings_Menue_Main.Location = new System.Drawing.Point(33, 58);
             this.flowToC_Settings_Menue_Main.Margin = new System.Windows.Forms.Padding(0);
             this.flowToC_Settings_Menue_Main.Name = "flowToC_Settings_Menue_Main";
             this.flowToC_Settings_Menue_Main.Size = new System.Drawing.Size(478, 3370);
@@ -874,7 +874,7 @@ namespace AgendaMaster
             this.lblToC_TotalSubPoints.Margin = new System.Windows.Forms.Padding(0);
             this.lblToC_TotalSubPoints.MinimumSize = new System.Drawing.Size(30, 0);
             this.lblToC_TotalSubPoints.Name = "lblToC_TotalSubPoints";
-            this.lblToC_TotalSubPoints.Size = new System.Drawing.Size(42, iPresentationTags);
+            this.lblToC_TotalSubPoints.Size = new System.Drawing.Size(42, 33);
             this.lblToC_TotalSubPoints.TabIndex = 134;
             this.lblToC_TotalSubPoints.Text = "...";
             this.lblToC_TotalSubPoints.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -890,7 +890,7 @@ namespace AgendaMaster
             this.lblToC_TotalMainPoints.Margin = new System.Windows.Forms.Padding(0);
             this.lblToC_TotalMainPoints.MinimumSize = new System.Drawing.Size(30, 0);
             this.lblToC_TotalMainPoints.Name = "lblToC_TotalMainPoints";
-            this.lblToC_TotalMainPoints.Size = new System.Drawing.Size(42, iPresentationTags);
+            this.lblToC_TotalMainPoints.Size = new System.Drawing.Size(42, 33);
             this.lblToC_TotalMainPoints.TabIndex = 133;
             this.lblToC_TotalMainPoints.Text = "...";
             this.lblToC_TotalMainPoints.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
