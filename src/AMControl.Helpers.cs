@@ -215,20 +215,19 @@ namespace AgendaMaster
 
         private string getFileSizeString(long length)
         {
-            long TB = 0;
-            long GB = 1024;
-            long MB = GB * 1024;
-            long KB = MB * 1024;
-            long B = KB * 1024;
+            long KB = 1024;
+            long MB = KB * 1024;
+            long GB = MB * 1024;
+            long TB = GB * 1024;
             double ReturnValue = length;
             string StringValue = "B";
-            if (length >= B) { ReturnValue = Math.Round((double)length / B, 0); StringValue = "TB"; }
+            if (length >= TB) { ReturnValue = Math.Round((double)length / TB, 0); StringValue = "TB"; }
             else
-            if (length >= KB) { ReturnValue = Math.Round((double)length / KB, 0); StringValue = "GB"; }
+            if (length >= GB) { ReturnValue = Math.Round((double)length / GB, 0); StringValue = "GB"; }
             else
             if (length >= MB) { ReturnValue = Math.Round((double)length / MB, 0); StringValue = "MB"; }
             else
-            if (length >= GB) { ReturnValue = Math.Round((double)length / GB, 0); StringValue = "KB"; }
+            if (length >= KB) { ReturnValue = Math.Round((double)length / KB, 0); StringValue = "KB"; }
             return String.Format("{0} {1}", ReturnValue, StringValue);
         }
 
