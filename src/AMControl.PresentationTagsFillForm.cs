@@ -385,20 +385,20 @@ namespace AgendaMaster
                                 }
                             }
                             break;
-                        case 4: // Selected Agenda Points for Cascaded Agenda Points
-                            string CasacadingConditionvalues = IsString(LastStatus[x], "");
-                            if (CasacadingConditionvalues != null & CasacadingConditionvalues != "")
+                        case 4: // Expanded or collapsed menus
+                            string MenueExpandCollapseItems = IsString(LastStatus[x], "");
+                            if (MenueExpandCollapseItems != null & MenueExpandCollapseItems != "")
                             {
-                                string[] CondValues = CasacadingConditionvalues.Split(new string[] { "|rrr|nnn|" }, StringSplitOptions.None);
-                                for (int xIndex = 0; xIndex < CondValues.Length; xIndex++)
+                                string[] MenueExpandCollapseEntries = MenueExpandCollapseItems.Split(new string[] { "|rrr|nnn|" }, StringSplitOptions.None);
+                                for (int xIndex = 0; xIndex < MenueExpandCollapseEntries.Length; xIndex++)
                                 {
-                                    string CasacadingConditionvalue = IsString(CondValues[xIndex], "");
-                                    if (CasacadingConditionvalue != null & CasacadingConditionvalue != "")
+                                    string MenueExpandCollapseEntry = IsString(MenueExpandCollapseEntries[xIndex], "");
+                                    if (MenueExpandCollapseEntry != null & MenueExpandCollapseEntry != "")
                                     {
                                         // Each entry is "menu|rrrr|nnnn|flag", for example
                                         // "MenuA|rrrr|nnnn|true" expands MenuA; entries that do
                                         // not split into exactly two parts are skipped.
-                                        string[] MenueExpandCollapseValues = CasacadingConditionvalue.Split(new string[] { "|rrrr|nnnn|" }, StringSplitOptions.None);
+                                        string[] MenueExpandCollapseValues = MenueExpandCollapseEntry.Split(new string[] { "|rrrr|nnnn|" }, StringSplitOptions.None);
                                         if (MenueExpandCollapseValues.Length == 2)
                                         {
                                             for (int MenueId = amMenue_ExpandCollapse.Count - 1; MenueId >= 0; MenueId--)
