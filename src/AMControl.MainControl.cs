@@ -582,7 +582,7 @@ namespace AgendaMaster
             AMStatistics_Add("AMControl", "AMMain_CreateToC_Slide", oSlide.SlideNumber);
             List<string> arrToCShapesToGroup = new List<string>();
 
-            int arrShapeCurrentObject = 0;
+            int ShapeGroupID = 0;
             int AgendaPointSlideIDCurrent = 0;
 
             double AgendaPointShapeHeight = 0;
@@ -591,7 +591,7 @@ namespace AgendaMaster
             arrToCShapesToGroup.Clear();
             int AgendaPoint = 1;
             int LayoutGap = System.Convert.ToInt32(numHorizontalGapSize.Value);
-            GetShapeGroupID(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaSlideType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType, "", "", amSlideTagId, AgendaPointSlideIDCurrent, ref arrShapeCurrentObject);
+            GetShapeGroupID(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaSlideType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType, "", "", amSlideTagId, AgendaPointSlideIDCurrent, ref ShapeGroupID);
 
             double ShapeTop = 0.0d;
 
@@ -623,7 +623,7 @@ namespace AgendaMaster
                             if (CreateSubPages == "")
                             {
 
-                                CreateShape_Header_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref arrShapeCurrentObject, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
+                                CreateShape_Header_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref ShapeGroupID, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
                             }
                         }
 
@@ -710,12 +710,12 @@ namespace AgendaMaster
                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType,
                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType,
                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AgendaPointSlideIDCurrent].AgendaPointType,
-                            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AgendaPointSlideIDCurrent].LayoutType, amSlideTagId, AgendaPointSlideIDCurrent, ref arrShapeCurrentObject);
+                            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AgendaPointSlideIDCurrent].LayoutType, amSlideTagId, AgendaPointSlideIDCurrent, ref ShapeGroupID);
 
 
                         // Height tally in points: each row's height plus the gap. It is compared
                         // with the maximum height below.
-                        CurrentTop = CurrentTop + (Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, 0, 9])) + LayoutGap;
+                        CurrentTop = CurrentTop + (Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, 0, 9])) + LayoutGap;
 
                         if ((Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].ToCPagesBy == 3) || (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].ToCPagesBy == 4))
                         {
@@ -757,28 +757,28 @@ namespace AgendaMaster
                         for (int i = 0; i < 9; i++)
 
                         {
-                            if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 1]) == true)
+                            if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 1]) == true)
                             {
-                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 2]) == true)
+                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 2]) == true)
                                 {
                                     // The first shape drawn on a page without a header sets its
                                     // starting top.
                                     if (ShapeTop == 0)
                                     {
                                         ShapeTop = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[0, i, 4]);
-                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 6]);
+                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 6]);
                                     }
                                     // The row advances by its tallest shape, so shapes of
                                     // different heights do not overlap the next row.
-                                    if ((float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 6]) > AgendaPointShapeHeight)
+                                    if ((float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 6]) > AgendaPointShapeHeight)
                                     {
-                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 6]);
+                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 6]);
                                     }
                                     // In "X" mode the loop only measures where pages break. No
                                     // shapes are drawn.
                                     if (CreateSubPages == "")
                                     {
-                                        CreateShape_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref arrShapeCurrentObject, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
+                                        CreateShape_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref ShapeGroupID, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
                                     }                                    
 
                                 }
