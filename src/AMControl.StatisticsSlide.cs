@@ -16,9 +16,8 @@ namespace AgendaMaster
         /// </summary>
         public void AMStatistics_CreateSlide()
         {
-            Microsoft.Office.Interop.PowerPoint.Application amApp1 = Globals.ThisAddIn.Application;
-            Presentation amPre1 = Globals.ThisAddIn.Application.ActivePresentation;
-            Slide amS1 = Globals.ThisAddIn.Application.ActiveWindow.View.Slide;
+            Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            Slide oSlide = Globals.ThisAddIn.Application.ActiveWindow.View.Slide;
             Shape oCurrentSlideShape;
             Table oCurrentSlideShapeTable;
             DocumentWindow w1 = Globals.ThisAddIn.Application.ActiveWindow;
@@ -121,7 +120,7 @@ namespace AgendaMaster
             slidesContent[iRowCnt, 4, 1] = "Total Slides";
             // Taken from PowerPoint's live slide collection. The other counts in this block come
             // from the add-in's stored tags, so they can differ if the tags are stale.
-            slidesContent[iRowCnt, 5, 1] = amPre1.Slides.Count.ToString();
+            slidesContent[iRowCnt, 5, 1] = oPresentation.Slides.Count.ToString();
             iRowCnt = iRowCnt + 1;
             slidesContent[iRowCnt, 4, 1] = "Total Title Slides";
             slidesContent[iRowCnt, 5, 1] = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].TotalTitleSlides.ToString();
@@ -235,15 +234,15 @@ namespace AgendaMaster
             // The table always gets all 24 rows, even though the first two blocks use fewer.
             // Unfilled cells stay blank but still get styled. A height of -1 lets PowerPoint
             // choose the height; 1190 points wide assumes a wide slide.
-            oCurrentSlideShape = amS1.Shapes.AddTable(iMaxRows, iColCnt, (float)(20.0), (float)(100.0), (float)(1190.0), (float)(-1.0));
+            oCurrentSlideShape = oSlide.Shapes.AddTable(iMaxRows, iColCnt, (float)(20.0), (float)(100.0), (float)(1190.0), (float)(-1.0));
             oCurrentSlideShapeTable = oCurrentSlideShape.Table;
             Cell tableCell;
 
-            for (int z = 1, loopTo = iMaxRows; z <= loopTo; z++)
+            for (int z = 1; z <= iMaxRows; z++)
             {
                 // A 10-point height is a minimum request; rows still grow to fit 8-point text.
                 oCurrentSlideShapeTable.Rows[z].Height = 10;
-                for (int i = 1, loopTo1 = iColCnt; i <= loopTo1; i++)
+                for (int i = 1; i <= iColCnt; i++)
                 {
                     tableCell = oCurrentSlideShapeTable.Cell(z, i);
                     tableCell.Shape.TextFrame.TextRange.Font.Size = 8;
