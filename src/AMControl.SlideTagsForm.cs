@@ -20,16 +20,16 @@ namespace AgendaMaster
             int itemIndex = 0;
 
             if (ClearAMSlideTags) {
-                int GC;
+                int iGeneration;
                 // The generation is read before Clear so the forced collection below targets the
                 // generation the list currently lives in; after Clear the object is the same, but
                 // reading first keeps the two steps paired.
-                GC = System.GC.GetGeneration(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags);
+                iGeneration = System.GC.GetGeneration(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags);
                 Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Clear();
                 Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.TrimExcess();
                 // Forced collection of only that generation and younger; entries dropped by Clear
                 // and TrimExcess become collectable here.
-                System.GC.Collect(GC, GCCollectionMode.Forced);
+                System.GC.Collect(iGeneration, GCCollectionMode.Forced);
             }
 
             int iTitleMain, iTitleSub;
@@ -54,8 +54,8 @@ namespace AgendaMaster
                     amSlideTags[itemIndex].SetSlideTitle_Manually_Main = cbSetSlideTitle_Manually_Main.Checked;
                     amSlideTags[itemIndex].SetSlideTitle_Manually_Sub  = cbSetSlideTitle_Manually_Sub.Checked;
 
-                    amSlideTags[itemIndex].SlideTitleMain         = txtSlideTitleMain_Slide.Text.ToString();
-                    amSlideTags[itemIndex].SlideTitleSub          = txtSlideTitleSub_Slide.Text.ToString();
+                    amSlideTags[itemIndex].SlideTitleMain         = txtSlideTitleMain_Slide.Text;
+                    amSlideTags[itemIndex].SlideTitleSub          = txtSlideTitleSub_Slide.Text;
                     amSlideTags[itemIndex].SetSlideTitle_Main     = cbSetSlideTitle_ByAgendaMaster_Main.Checked;
                     amSlideTags[itemIndex].SetSlideTitle_Sub      = cbSetSlideTitle_ByAgendaMaster_Sub.Checked;
                     amSlideTags[itemIndex].SlideTitleMain_ShapeId = iTitleMain;
@@ -67,20 +67,20 @@ namespace AgendaMaster
                     amSlideTags.Add(new AMSlideTags(oSlide.SlideNumber, oSlide.SlideIndex, oSlide.SlideID, oSlide.CustomLayout.Index));
                     itemIndex = AMSlideTags_GetIndex_BySlideID(oSlide.SlideID);
                     amSlideTags[itemIndex].AgendaSlideType                   = AgendaSlideType;
-                    amSlideTags[itemIndex].AgendaPointType                   = cbAgendaPointTypes.Text.ToString();
+                    amSlideTags[itemIndex].AgendaPointType                   = cbAgendaPointTypes.Text;
                     // Convert.ToInt16 on a decimal rounds to the nearest even integer on a .5 tie
                     // and throws OverflowException above 32767.
                     amSlideTags[itemIndex].AgendaPointType_Level             = Convert.ToInt16(numAgendaPointType_Level.Value);
-                    amSlideTags[itemIndex].AgendaPointDescription            = txtAgendaPointDescription.Text.ToString();
-                    amSlideTags[itemIndex].AgendaPointResponsible            = txtAgendaPointResponsible.Text.ToString();
-                    amSlideTags[itemIndex].AgendaPointNotes                  = txtAgendaPointNotes.Text.ToString();
+                    amSlideTags[itemIndex].AgendaPointDescription            = txtAgendaPointDescription.Text;
+                    amSlideTags[itemIndex].AgendaPointResponsible            = txtAgendaPointResponsible.Text;
+                    amSlideTags[itemIndex].AgendaPointNotes                  = txtAgendaPointNotes.Text;
                     // The second argument to IsInteger is the fallback value, so a non-numeric
                     // duration is stored as 0.
                     amSlideTags[itemIndex].AgendaPointDuration               = IsInteger(txtAgendaPointDuration.Text, 0);
-                    amSlideTags[itemIndex].AgendaPointCustomColumn           = txtAgendaPointCustomColumn.Text.ToString();
+                    amSlideTags[itemIndex].AgendaPointCustomColumn           = txtAgendaPointCustomColumn.Text;
 
                     amSlideTags[itemIndex].Layout                            = cbLayouts_AgendaPoint.SelectedItem.ToString();
-                    amSlideTags[itemIndex].LayoutType                        = cbLayoutTypes_AgendaPoint.Text.ToString();
+                    amSlideTags[itemIndex].LayoutType                        = cbLayoutTypes_AgendaPoint.Text;
                     amSlideTags[itemIndex].LayoutTakeFormatFromAgendaPoints  = cbLayoutTakeFormatFromAgendaPoints_AgendaPoint.Checked;
 
                     amSlideTags[itemIndex].SlideTitleMain_ShapeId                         = iTitleMain;
@@ -93,16 +93,16 @@ namespace AgendaMaster
                     amSlideTags[itemIndex].SetSlideTitle_Main_ValueType                   = IsInteger(getRadioButtonTag(grpSetSlideTitle_Main_ValueType), 1);
                     amSlideTags[itemIndex].SetSlideTitle_Sub_ValueType                    = IsInteger(getRadioButtonTag(grpSetSlideTitle_Sub_ValueType), 1);
 
-                    amSlideTags[itemIndex].SlideTitleMain                                 = txtSlideTitleMain_AgendaPoint.Text.ToString();
-                    amSlideTags[itemIndex].SlideTitleSub                                  = txtSlideTitleSub_AgendaPoint.Text.ToString();
+                    amSlideTags[itemIndex].SlideTitleMain                                 = txtSlideTitleMain_AgendaPoint.Text;
+                    amSlideTags[itemIndex].SlideTitleSub                                  = txtSlideTitleSub_AgendaPoint.Text;
 
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Main             = cbSetSlideTitleBelowAgendaPoint_Main.Checked;
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Sub              = cbSetSlideTitleBelowAgendaPoint_Sub.Checked;
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Main_ValueType   = IsInteger(getRadioButtonTag(grpSetSlideTitleBelowAgendaPoint_Main_ValueType), 1);
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Sub_ValueType    = IsInteger(getRadioButtonTag(grpSetSlideTitleBelowAgendaPoint_Sub_ValueType), 1);
 
-                    amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Main_FreeText    = txtSetSlideTitleBewlowAgendaPoint_Main_FreeText.Text.ToString();
-                    amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Sub_FreeText     = txtSetSlideTitleBewlowAgendaPoint_Sub_FreeText.Text.ToString();
+                    amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Main_FreeText    = txtSetSlideTitleBewlowAgendaPoint_Main_FreeText.Text;
+                    amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Sub_FreeText     = txtSetSlideTitleBewlowAgendaPoint_Sub_FreeText.Text;
 
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Main_Source      = IsInteger(getRadioButtonTag(grpSetSlideTitleBelowAgendaPoint_Main_Source), 1);
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Sub_Source       = IsInteger(getRadioButtonTag(grpSetSlideTitleBelowAgendaPoint_Sub_Source), 1);
@@ -118,16 +118,16 @@ namespace AgendaMaster
                     itemIndex = AMSlideTags_GetIndex_BySlideID(oSlide.SlideID);
                     amSlideTags[itemIndex].AgendaSlideType                        = AgendaSlideType;
                     amSlideTags[itemIndex].AgendaPointType                        = "Main";
-                    amSlideTags[itemIndex].AgendaPointDescription                 = txtToCDescription.Text.ToString();
-                    amSlideTags[itemIndex].AgendaPointCustomColumn                = txtToCCustomColumn.Text.ToString();
+                    amSlideTags[itemIndex].AgendaPointDescription                 = txtToCDescription.Text;
+                    amSlideTags[itemIndex].AgendaPointCustomColumn                = txtToCCustomColumn.Text;
                     amSlideTags[itemIndex].Layout                                 = cbLayouts_ToC.SelectedItem.ToString();
                     amSlideTags[itemIndex].LayoutTakeFormatFromAgendaPoints       = cbLayoutTakeFormatFromAgendaPoints_ToC.Checked;
                     // Totals are taken back from the label text that ToCStatistics wrote, with 0
                     // when the label is not numeric.
                     amSlideTags[itemIndex].TotalMainPoints                        = IsInteger(lblToC_TotalMainPoints.Text, 0);
                     amSlideTags[itemIndex].TotalSubPoints                         = IsInteger(lblToC_TotalSubPoints.Text, 0);
-                    amSlideTags[itemIndex].SlideTitleMain                         = txtSlideTitleMain_ToC.Text.ToString();
-                    amSlideTags[itemIndex].SlideTitleSub                          = txtSlideTitleSub_ToC.Text.ToString();
+                    amSlideTags[itemIndex].SlideTitleMain                         = txtSlideTitleMain_ToC.Text;
+                    amSlideTags[itemIndex].SlideTitleSub                          = txtSlideTitleSub_ToC.Text;
                     amSlideTags[itemIndex].SlideTitleMain_ShapeId                 = iTitleMain;
                     amSlideTags[itemIndex].SlideTitleSub_ShapeId                  = iTitleSub;
                     amSlideTags[itemIndex].SetSlideTitleBelowAgendaPoint_Main     = cbSetSlideTitleBelowToC_Main.Checked;

@@ -30,12 +30,12 @@ namespace AgendaMaster
             {
                 // Reads the list's GC generation before clearing it, so the forced collection
                 // below targets that generation and every younger one.
-                int i = GC.GetGeneration(amSlideTags);
+                int iGeneration = GC.GetGeneration(amSlideTags);
                 // Clear and TrimExcess empty the caller's list in place, so the reference passed
                 // by ref stays the same object for the caller.
                 amSlideTags.Clear();
                 amSlideTags.TrimExcess();
-                GC.Collect(i, GCCollectionMode.Forced);
+                GC.Collect(iGeneration, GCCollectionMode.Forced);
                 
             }
 

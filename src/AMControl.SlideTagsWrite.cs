@@ -46,7 +46,7 @@ namespace AgendaMaster
 
                     // A change of either the layout or the layout type in the agenda point form
                     // means the existing slide cannot be updated in place.
-                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagsIndex].Layout != cbLayouts_AgendaPoint.Text.ToString() || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagsIndex].LayoutType != cbLayoutTypes_AgendaPoint.Text.ToString())
+                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagsIndex].Layout != cbLayouts_AgendaPoint.Text || Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagsIndex].LayoutType != cbLayoutTypes_AgendaPoint.Text)
                     {
                         Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.RemoveAt(amSlideTagsIndex);
                         // The replacement slide is created while oSlide still exists, and oSlide
@@ -76,7 +76,7 @@ namespace AgendaMaster
 
                     // For a table of contents, only the layout is compared. The layout type plays
                     // no part here.
-                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagsIndex].Layout != cbLayouts_ToC.Text.ToString())
+                    if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagsIndex].Layout != cbLayouts_ToC.Text)
                     {
                         Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.RemoveAt(amSlideTagsIndex);
                         AMMain_Control("AgendaTableOfContent", "Create", 0, 0, false);
