@@ -212,8 +212,7 @@ namespace AgendaMaster
             {
                 for (int i = 0; i < Globals.ThisAddIn.amShapeSettings_Column.Length; i++)
                 {
-                    bool blank = false;
-                    string[] ColumnItems = new string[] { i.ToString(), Globals.ThisAddIn.amShapeSettings_Column[i], "false", blank.ToString(), blank.ToString(), i.ToString(), i.ToString() };
+                    string[] ColumnItems = new string[] { i.ToString(), Globals.ThisAddIn.amShapeSettings_Column[i], "false", false.ToString(), false.ToString(), i.ToString(), i.ToString() };
                     dgColumnsToC.Rows.Add(ColumnItems);
                 }
             }
@@ -222,8 +221,7 @@ namespace AgendaMaster
             {
                 for (int i = 0; i < Globals.ThisAddIn.amShapeSettings_Column.Length; i++)
                 {
-                    bool blank = false;
-                    string[] ColumnItems = new string[] { i.ToString(), Globals.ThisAddIn.amShapeSettings_Column[i], "false", blank.ToString(), blank.ToString(), i.ToString(), i.ToString() };
+                    string[] ColumnItems = new string[] { i.ToString(), Globals.ThisAddIn.amShapeSettings_Column[i], "false", false.ToString(), false.ToString(), i.ToString(), i.ToString() };
                     dgColumnsAgendaSlides.Rows.Add(ColumnItems);
                 }
             }
@@ -260,17 +258,17 @@ namespace AgendaMaster
         public void ArrShapeShow_Fill(DataGridView dgColumns, int ShapeType, string dgColumnsPrefix)
         {
             AMStatistics_Add("AMDesignLayout", "ArrSahpeShow_Fill", 0);
-            int arrShapeShow_L2 = 0;
+            int iShapeId = 0;
             int i = Convert.ToInt32(0);
             while (i < dgColumns.Rows.Count)
             {
                 // The ShapeId cell, not the row's position, chooses the column slot, so reordering
                 // rows does not change which column a flag belongs to. Text that cannot be parsed
                 // counts as false.
-                arrShapeShow_L2 = Convert.ToInt32(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_ShapeId"].Value);
-                arrShapeShow[ShapeType, 0, arrShapeShow_L2] = IsBoolean(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_Header"].Value.ToString(), false);
-                arrShapeShow[ShapeType, 1, arrShapeShow_L2] = IsBoolean(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_MainPoint"].Value.ToString(), false);
-                arrShapeShow[ShapeType, 2, arrShapeShow_L2] = IsBoolean(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_SubPoint"].Value.ToString(), false);
+                iShapeId = Convert.ToInt32(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_ShapeId"].Value);
+                arrShapeShow[ShapeType, 0, iShapeId] = IsBoolean(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_Header"].Value.ToString(), false);
+                arrShapeShow[ShapeType, 1, iShapeId] = IsBoolean(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_MainPoint"].Value.ToString(), false);
+                arrShapeShow[ShapeType, 2, iShapeId] = IsBoolean(dgColumns.Rows[i].Cells[dgColumnsPrefix + "_SubPoint"].Value.ToString(), false);
                 i++;
             }
         }
@@ -679,7 +677,7 @@ namespace AgendaMaster
             int VerticalGapSize;
             int GapSize;
             int j; int ShapeCount;
-            double ShapeWith;
+            double ShapeWidthSum;
             int ShapeGapSize;
             bool HeaderActive;
             int CounterShape;
@@ -690,7 +688,7 @@ namespace AgendaMaster
             VerticalGapSize = Convert.ToInt32(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags[0].Sizing_VerticalGapSize);
             GapSize = 0;
             ShapeCount = 0;
-            ShapeWith = 0;
+            ShapeWidthSum = 0;
             ShapeGapSize = 0;
             HeaderActive = false;
             CounterShape = 0;
@@ -714,7 +712,7 @@ namespace AgendaMaster
                     }
                     else
                     {
-                        ShapeWith = ShapeWith + Convert.ToDouble(arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 5]);
+                        ShapeWidthSum = ShapeWidthSum + Convert.ToDouble(arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 5]);
                     }
                     CounterShape = CounterShape + 1;
                 }
@@ -741,7 +739,7 @@ namespace AgendaMaster
                         // SlideWidth 840, visible columns 0, 1 and 2, widths of 60 for column 0
                         // and 120 for column 2, and a gap of 10, column 1 gets 840 - 180 - 20 =
                         // 640. Every other visible column keeps its template width.
-                        arrShapeSettings[arrShapeSettings_Dimension_0, 1, 8] = (SlideWidth - ShapeWith - ShapeGapSize).ToString();
+                        arrShapeSettings[arrShapeSettings_Dimension_0, 1, 8] = (SlideWidth - ShapeWidthSum - ShapeGapSize).ToString();
                         GapSize = VerticalGapSize;
                         ShapeCount++;
                     }
@@ -777,7 +775,7 @@ namespace AgendaMaster
                             if (ShapeCount == 1)
                             {
                                 arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 7] = ShapePosition.ToString();
-                                arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 8] = (SlideWidth - ShapeWith + Convert.ToDouble(arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 5]) - ShapeGapSize).ToString();
+                                arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 8] = (SlideWidth - ShapeWidthSum + Convert.ToDouble(arrShapeSettings[arrShapeSettings_Dimension_0, arrShapeOrder[j], 5]) - ShapeGapSize).ToString();
                                 GapSize = VerticalGapSize;
                                 ShapeCount++;
                             }
