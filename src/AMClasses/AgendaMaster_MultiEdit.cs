@@ -130,11 +130,11 @@ namespace AgendaMaster.AMClasses
                 // The row swap above also swapped column 5; swapping it back leaves each
                 // position's original slide index in place, so column 5 describes a position in
                 // the list rather than a particular slide.
-                object th = AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value;
-                object th2 = AgendaMaster_MultiEdit_List.Rows[index - 1].Cells[5].Value;
+                object positionValue = AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value;
+                object neighbourPositionValue = AgendaMaster_MultiEdit_List.Rows[index - 1].Cells[5].Value;
 
-                AgendaMaster_MultiEdit_List.Rows[index - 1].Cells[5].Value = th;
-                AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value = th2;
+                AgendaMaster_MultiEdit_List.Rows[index - 1].Cells[5].Value = positionValue;
+                AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value = neighbourPositionValue;
 
                 AgendaMaster_MultiEdit_List.Rows[row.Index - 1].Selected = true;
             }
@@ -162,11 +162,11 @@ namespace AgendaMaster.AMClasses
                 foreach (DataGridViewCell cell in row.Cells)
                     cell.Value = sourceCells[cell.ColumnIndex];
 
-                object th = AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value;
-                object th2 = AgendaMaster_MultiEdit_List.Rows[index + 1].Cells[5].Value;
+                object positionValue = AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value;
+                object neighbourPositionValue = AgendaMaster_MultiEdit_List.Rows[index + 1].Cells[5].Value;
 
-                AgendaMaster_MultiEdit_List.Rows[index + 1].Cells[5].Value = th;
-                AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value = th2;
+                AgendaMaster_MultiEdit_List.Rows[index + 1].Cells[5].Value = positionValue;
+                AgendaMaster_MultiEdit_List.Rows[index].Cells[5].Value = neighbourPositionValue;
 
                 AgendaMaster_MultiEdit_List.Rows[row.Index + 1].Selected = true;
             }
