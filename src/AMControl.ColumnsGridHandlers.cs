@@ -579,12 +579,12 @@ namespace AgendaMaster
 
             int iShapeListIndexPointer = Convert.ToInt32(lstShapes["ShapeIndex", e.RowIndex].Value);
             int iShapeListIdPointer = Convert.ToInt32(lstShapes["ShapeId", e.RowIndex].Value);
-            string iShapeListNamePointer = lstShapes["ShapeName", e.RowIndex].Value.ToString();
+            string sShapeListName = lstShapes["ShapeName", e.RowIndex].Value.ToString();
 
             Slide oSld = getSelectedSlide(oApp);
 
             oSld.Shapes[iShapeListIndexPointer].Select(MsoTriState.msoTrue);
-            oSld.Shapes[iShapeListNamePointer].Select(MsoTriState.msoTrue);
+            oSld.Shapes[sShapeListName].Select(MsoTriState.msoTrue);
             oSld.Shapes[getShapeIndexById(oSld, iShapeListIdPointer)].Select(MsoTriState.msoTrue);
 
         }
