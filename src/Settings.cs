@@ -738,13 +738,13 @@ namespace AgendaMaster
             System.Array.Clear(arrShapePosition, 0, arrShapePosition.Length);
             System.Array.Clear(arrShapePositionID, 0, arrShapePositionID.Length);
 
-            PowerPoint.Presentation oPresentation1 = Globals.ThisAddIn.Application.ActivePresentation;
-            PowerPoint.CustomLayout iCustomLayout = oPresentation1.Designs[AgendaValues.iDesignID].SlideMaster.CustomLayouts[AgendaValues.iCustomLayoutID];
+            PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
+            PowerPoint.CustomLayout oCustomLayout = oPresentation.Designs[AgendaValues.iDesignID].SlideMaster.CustomLayouts[AgendaValues.iCustomLayoutID];
             string[] arrShapeName = new string[3];
 
             for (int iAgendaShape = 0; iAgendaShape < 8; iAgendaShape++)
             {
-                foreach (PowerPoint.Shape myShape in iCustomLayout.Shapes)
+                foreach (PowerPoint.Shape myShape in oCustomLayout.Shapes)
                 {
                     arrShapeName = myShape.Name.Split('_');
                     if (arrShapeName.Length == 3)
