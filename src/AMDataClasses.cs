@@ -471,7 +471,7 @@ namespace AgendaMaster
         /// Builds one test row and works out whether it passed by comparing the expected value with
         /// the existing value.
         /// </summary>
-        public AMTestingResultsList(string testId, string testDescription, string testExpectedValue, string testExistingValue, string testResultDescriptiong)
+        public AMTestingResultsList(string testId, string testDescription, string testExpectedValue, string testExistingValue, string testResultDescription)
         {
             TestId = testId;
             TestCaseDescription = testDescription;
@@ -488,7 +488,7 @@ namespace AgendaMaster
             {
                 TestResultOk = false;
             }
-            TestResultDescription = testResultDescriptiong;
+            TestResultDescription = testResultDescription;
         }
     }
 
