@@ -391,7 +391,7 @@ namespace AgendaMaster
             // Ceiling division in integers, so the later Math.Ceiling has nothing left to round.
             // For example, 23 points at 10 per slide gives (23 + 10 - 1) / 10 = 3 pages.
             // A ToC without points still gets its one page.
-            formattedNumber = (decimal)((AgendaPointsFullToC + AgendaPointsPerToC - 1) / AgendaPointsPerToC);
+            formattedNumber = (AgendaPointsFullToC + AgendaPointsPerToC - 1) / AgendaPointsPerToC;
             formattedNumber = Math.Max(1m, Math.Ceiling(formattedNumber));
             TotalToCPages = Convert.ToInt16(formattedNumber);
             TotalToCPages_Current = TotalToCPages;
@@ -408,7 +408,7 @@ namespace AgendaMaster
                     // Optimal distribution spreads the points evenly over the pages instead of
                     // filling each page to the maximum. For example, 23 points on 3 pages gives
                     // ceil(23 / 3) = 8 on the first page.
-                    AgendaPointsCurrent = (decimal)AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
+                    AgendaPointsCurrent = AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
                     AgendaPointsCurrent = Math.Ceiling(AgendaPointsCurrent);
                 }
             }
@@ -437,7 +437,7 @@ namespace AgendaMaster
                         // Recomputed for every page from what is still left. Continuing the
                         // example, 15 points on 2 pages gives 8, then 7 points on 1 page gives 7,
                         // so 23 points are split 8/8/7 instead of 10/10/3.
-                        AgendaPointsCurrent = (decimal)AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
+                        AgendaPointsCurrent = AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
                         AgendaPointsCurrent = Math.Ceiling(AgendaPointsCurrent);
                     }
 

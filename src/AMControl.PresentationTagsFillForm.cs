@@ -74,8 +74,8 @@ namespace AgendaMaster
             }
             
 
-            this.numHorizontalGapSize.Value = (decimal)amPresentationTags[0].Sizing_HorizontalGapSize;
-            this.numVerticalGapSize.Value = (decimal)amPresentationTags[0].Sizing_VerticalGapSize;
+            this.numHorizontalGapSize.Value = amPresentationTags[0].Sizing_HorizontalGapSize;
+            this.numVerticalGapSize.Value = amPresentationTags[0].Sizing_VerticalGapSize;
             this.cbCustomColumn.Checked = amPresentationTags[0].CustomColumn;
             this.txtCustomColumn_Name.Text = amPresentationTags[0].CustomColumn_Name;
 
@@ -85,7 +85,7 @@ namespace AgendaMaster
             AMPresentationTags_FillForm_ColumnsAgenda(ref Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags);
 
             // A stored start number that does not parse as an integer falls back to 1.
-            this.AgendaSlideStartNumber.Value = (decimal)IsInteger(amPresentationTags[0].Numbering_AgendaSlideStartNumber.ToString(), 1);
+            this.AgendaSlideStartNumber.Value = IsInteger(amPresentationTags[0].Numbering_AgendaSlideStartNumber.ToString(), 1);
             if (amPresentationTags[0].Hyperlinks_HyperlinkColumnSelection != null & amPresentationTags[0].Hyperlinks_HyperlinkColumnSelection != "")
             {
                 this.cbHyperlinkColumnSelection.SelectedItem = amPresentationTags[0].Hyperlinks_HyperlinkColumnSelection.ToString();

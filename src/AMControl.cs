@@ -108,7 +108,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMTesting", "CreateTestingDesign", 0);
 
-            Presentation oPresentation = (Presentation)Globals.ThisAddIn.Application.ActivePresentation;
+            Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             // Looking up a design by name throws if the active presentation has no design called
             // sDesignName.
@@ -224,7 +224,7 @@ namespace AgendaMaster
             {
                 if (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags[0].Watermark_ManageByAgendaMaster)
                 {
-                    Presentation oPresentation = (Presentation)Globals.ThisAddIn.Application.ActivePresentation;
+                    Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
                     // The loop below starts at tag index 1, so there are Count - 1 steps, and the
                     // maximum is set to match.
@@ -639,7 +639,7 @@ namespace AgendaMaster
         {
             AMStatistics_Add(System.Reflection.MethodBase.GetCurrentMethod().DeclaringType.Name, System.Reflection.MethodBase.GetCurrentMethod().Name, 0);
 
-            Presentation oPresentation = (Presentation)Globals.ThisAddIn.Application.ActivePresentation;
+            Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
 
             Slide oSlide = (Microsoft.Office.Interop.PowerPoint.Slide)Globals.ThisAddIn.Application.ActiveWindow.View.Slide;
 
