@@ -484,10 +484,9 @@ namespace AgendaMaster
                     if (syncAgendaSlideTags == true) { AMSlideTags_SyncList(oPresentation, false, false, false, false, false); }
                     for (int iRow = 1; iRow < Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count; iRow++)
                     {
-                        String results;
                         // Only agenda points and ToC slides get a row; other slide types are left
                         // out of the navigation list.
-                        switch (results = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iRow].AgendaSlideType)
+                        switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iRow].AgendaSlideType)
                         {
                             case "Agenda":
                                 lv.Items.Add(new ListViewItem(new string[] {

@@ -87,8 +87,7 @@ namespace AgendaMaster
                                         case "AgendaPoint_Settings_Menue_Information":
                                             {
                                                 {
-                                                    var withBlock = Globals.ThisAddIn.Application;
-                                                    var oSlide = getSelectedSlide(withBlock);
+                                                    var oSlide = getSelectedSlide(Globals.ThisAddIn.Application);
                                                     if (sMenue == "ToC_Settings_Menue_Information")
                                                     {
                                                         ToCStatistics(oSlide, null);

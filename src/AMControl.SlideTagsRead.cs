@@ -99,10 +99,9 @@ namespace AgendaMaster
                             string AMSlideTagsDataGroupValues = IsString(AMSlideTagsDataGroup[AMSlideTagsDataGroupCounter], "");
                             if (AMSlideTagsDataGroupValues != null & AMSlideTagsDataGroupValues != "")
                             {
-                                var tempvar = AMSlideTagsDataGroupCounter;
                                 // For plain slides only groups 1 (title settings) and 2 (hide
                                 // flag) are read. Group 0 is skipped.
-                                if (tempvar == 1)
+                                if (AMSlideTagsDataGroupCounter == 1)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -167,7 +166,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 2)
+                                else if (AMSlideTagsDataGroupCounter == 2)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -198,11 +197,10 @@ namespace AgendaMaster
                             string AMSlideTagsDataGroupValues = IsString(AMSlideTagsDataGroup[AMSlideTagsDataGroupCounter], "");
                             if (AMSlideTagsDataGroupValues != null & AMSlideTagsDataGroupValues != "")
                             {
-                                var tempvar = AMSlideTagsDataGroupCounter;
                                 // Agenda slides use five groups: 0 is type and numbering, 1 is
                                 // layout and point details, 2 is notes, 3 is title management, 4
                                 // is visibility.
-                                if (tempvar == 0)
+                                if (AMSlideTagsDataGroupCounter == 0)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -235,7 +233,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 1)
+                                else if (AMSlideTagsDataGroupCounter == 1)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -272,7 +270,7 @@ namespace AgendaMaster
                                         }   
                                     }
                                 }
-                                else if (tempvar == 2)
+                                else if (AMSlideTagsDataGroupCounter == 2)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -285,7 +283,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 3)
+                                else if (AMSlideTagsDataGroupCounter == 3)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -353,7 +351,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 4)
+                                else if (AMSlideTagsDataGroupCounter == 4)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -400,8 +398,7 @@ namespace AgendaMaster
                             string AMSlideTagsDataGroupValues = IsString(AMSlideTagsDataGroup[AMSlideTagsDataGroupCounter], "");
                             if (AMSlideTagsDataGroupValues != null & AMSlideTagsDataGroupValues != "")
                             {
-                                var tempvar = AMSlideTagsDataGroupCounter;
-                                if (tempvar == 0)
+                                if (AMSlideTagsDataGroupCounter == 0)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -428,7 +425,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 1)
+                                else if (AMSlideTagsDataGroupCounter == 1)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -444,7 +441,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 2)
+                                else if (AMSlideTagsDataGroupCounter == 2)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -472,7 +469,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 3)
+                                else if (AMSlideTagsDataGroupCounter == 3)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
@@ -512,7 +509,7 @@ namespace AgendaMaster
                                         }
                                     }
                                 }
-                                else if (tempvar == 4)
+                                else if (AMSlideTagsDataGroupCounter == 4)
                                 {
                                     string[] AMSlideTagsDataTemp = AMSlideTagsDataGroupValues.Split(new string[] { "|rr|nn|" }, StringSplitOptions.None);
                                     for (int i = 0; i < AMSlideTagsDataTemp.Length; i++)
