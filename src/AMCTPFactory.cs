@@ -52,7 +52,6 @@ namespace AgendaMaster
             CustomTaskPane amCTP = sender as CustomTaskPane;
             if (amCTP != null)
             {
-                AMControl amCtrl = amCTP.Control as AMControl;
                 // Expects the nested controls "flowAMControl" then "flowAMControl_Main". If either
                 // is missing, the lookup yields null and the next line throws.
                 FlowLayoutPanel flowAM_Main = (FlowLayoutPanel)amCTP.Control.Controls["flowAMControl"].Controls["flowAMControl_Main"];

@@ -47,7 +47,6 @@ namespace AgendaMaster
             AMStatistics_Add("AMSlideTags", "PresentationStatistics");
             if (panPresentation_Settings_Menue_Information_Body.Visible == true)
             {
-                Microsoft.Office.Interop.PowerPoint.Application aPowerPoint = Globals.ThisAddIn.Application;
                 Microsoft.Office.Interop.PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
                 // Row 0 of amSlideTags carries the totals for the whole presentation.
                 txtPresentation_Duration.Text = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].Duration_DisplayValue.ToString();
@@ -307,7 +306,6 @@ namespace AgendaMaster
         /// </summary>
         public string getEndTime(DateTime iStartTime, int iMinutes, int iDuration)
         {
-            string timeSlot = "";
             string startTime = "";
             string endTime = "";
             startTime = iStartTime.AddMinutes(iMinutes).ToString("HH:mm");

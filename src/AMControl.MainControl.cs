@@ -55,7 +55,6 @@ namespace AgendaMaster
             PowerPoint.Slide oSlide;            
 
             Int32 i = 0;
-            Int32 iIndex = 0;
             // A design must be selected in the combo box before this runs.
             Int32 DesignId = GetDesignId_By_DesignNameCB(cbAMDesigns.SelectedItem.ToString());
             Int32 LayoutID = 0;

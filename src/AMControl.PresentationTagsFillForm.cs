@@ -324,7 +324,6 @@ namespace AgendaMaster
         /// </summary>
         public void AMPresentationTags_SetPresentationLastStatus(ref List<AMPresentationTags> amPresentationTags)
         {
-            Microsoft.Office.Interop.PowerPoint.Application PowerPointApplication = Globals.ThisAddIn.Application;
             Microsoft.Office.Interop.PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
             
             if (amPresentationTags[0].SetPresentationLastStatus)
