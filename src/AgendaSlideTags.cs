@@ -7,7 +7,7 @@ namespace AgendaMaster
     {
         public string[,] get(PowerPoint.Slide oSlide)
         {
-            string[,] arrAgendaSlide = new string[1, 23];
+            string[,] arrAgendaSlide = new string[1, AgendaValues.iAgendaSlideTags];
 
             for (int i = oSlide.Tags.Count, j = 1; j <= i; j++)
             {

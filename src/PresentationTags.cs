@@ -19,7 +19,7 @@ namespace AgendaMaster
         {
             // The size must match the save loop in write(). Any tag number above 18 would fall
             // outside this array.
-            string[] arrTags = new string[19];    //if new options added, here add new index number
+            string[] arrTags = new string[AgendaValues.iPresentationTags];    //if new options added, here add new index number
 
             // Tags collections are 1-based, so the loop runs from 1 to Count inclusive.
             for (int i = 1; i <= oPresentation.Tags.Count; i++)

@@ -75,7 +75,7 @@ namespace AgendaMaster
             string[,] arraySlideParent1, arraySlideTemp;
             // The row count equals the slide count, and iSlideCounter goes up by one for every
             // slide, so each slide's row index equals its position minus one.
-            string[,] arstrSlide = new string[oPresentation.Slides.Count, 23];
+            string[,] arstrSlide = new string[oPresentation.Slides.Count, AgendaValues.iAgendaSlideTags];
 
             int startSlideID = -1;
             int startSlideIndex = 0;
@@ -106,8 +106,8 @@ namespace AgendaMaster
                     startDate = Convert.ToDateTime(arrPresentationTags[2]);
             }
             
-            arraySlideParent1 = new string[1, 23];
-            arraySlideTemp = new string[1, 23];
+            arraySlideParent1 = new string[1, AgendaValues.iAgendaSlideTags];
+            arraySlideTemp = new string[1, AgendaValues.iAgendaSlideTags];
             // Starts as the last slide so that slideParent always refers to a slide, even before
             // the first main agenda point is reached.
             PowerPoint.Slide slideParent = oPresentation.Slides[oPresentation.Slides.Count];
@@ -633,7 +633,7 @@ namespace AgendaMaster
                     
                     // The same visibility flag is applied to both the active and the inactive copy
                     // of each of the 8 tabs.
-                    for (int i = 0; i < 8; i++)
+                    for (int i = 0; i < AgendaValues.iAgendaShapes; i++)
                     {
                         switch (sAgendaPointType)
                         {
@@ -653,7 +653,7 @@ namespace AgendaMaster
                 case "AgendaTableOfContent":
                     arrShapeSettingsTemp = arrShapeSettingsTableOfContent.Clone() as string[,];
                     
-                    for (int i = 0; i < 8; i++)
+                    for (int i = 0; i < AgendaValues.iAgendaShapes; i++)
                     {
                         arrShapeSettingsTemp[i, 1] = AgendaValues.arrShapeShowToC[i];
                         arrShapeSettingsTemp[i + 8, 1] = AgendaValues.arrShapeShowToC[i];                        
@@ -676,7 +676,7 @@ namespace AgendaMaster
                 arrShapeSettingsTemp[i, 7] = arrShapeSettingsTemp[i, 3];
             }
                             
-            for (int iAgendaShape = 0; iAgendaShape < 8; iAgendaShape++)
+            for (int iAgendaShape = 0; iAgendaShape < AgendaValues.iAgendaShapes; iAgendaShape++)
             {
                 // Getting width of tab
                 if (iAgendaShape == 7)
@@ -742,7 +742,7 @@ namespace AgendaMaster
             PowerPoint.CustomLayout oCustomLayout = oPresentation.Designs[AgendaValues.iDesignID].SlideMaster.CustomLayouts[AgendaValues.iCustomLayoutID];
             string[] arrShapeName = new string[3];
 
-            for (int iAgendaShape = 0; iAgendaShape < 8; iAgendaShape++)
+            for (int iAgendaShape = 0; iAgendaShape < AgendaValues.iAgendaShapes; iAgendaShape++)
             {
                 foreach (PowerPoint.Shape myShape in oCustomLayout.Shapes)
                 {
