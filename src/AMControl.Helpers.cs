@@ -47,7 +47,6 @@ namespace AgendaMaster
             AMStatistics_Add("AMSlideTags", "PresentationStatistics");
             if (panPresentation_Settings_Menue_Information_Body.Visible == true)
             {
-                Microsoft.Office.Interop.PowerPoint.Application aPowerPoint = Globals.ThisAddIn.Application;
                 Microsoft.Office.Interop.PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
                 // Row 0 of amSlideTags carries the totals for the whole presentation.
                 txtPresentation_Duration.Text = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[0].Duration_DisplayValue.ToString();
@@ -215,20 +214,19 @@ namespace AgendaMaster
 
         private string getFileSizeString(long length)
         {
-            long TB = 0;
-            long GB = 1024;
-            long MB = GB * 1024;
-            long KB = MB * 1024;
-            long B = KB * 1024;
+            long KB = 1024;
+            long MB = KB * 1024;
+            long GB = MB * 1024;
+            long TB = GB * 1024;
             double ReturnValue = length;
             string StringValue = "B";
-            if (length >= B) { ReturnValue = Math.Round((double)length / B, 0); StringValue = "TB"; }
+            if (length >= TB) { ReturnValue = Math.Round((double)length / TB, 0); StringValue = "TB"; }
             else
-            if (length >= KB) { ReturnValue = Math.Round((double)length / KB, 0); StringValue = "GB"; }
+            if (length >= GB) { ReturnValue = Math.Round((double)length / GB, 0); StringValue = "GB"; }
             else
             if (length >= MB) { ReturnValue = Math.Round((double)length / MB, 0); StringValue = "MB"; }
             else
-            if (length >= GB) { ReturnValue = Math.Round((double)length / GB, 0); StringValue = "KB"; }
+            if (length >= KB) { ReturnValue = Math.Round((double)length / KB, 0); StringValue = "KB"; }
             return String.Format("{0} {1}", ReturnValue, StringValue);
         }
 
@@ -308,7 +306,6 @@ namespace AgendaMaster
         /// </summary>
         public string getEndTime(DateTime iStartTime, int iMinutes, int iDuration)
         {
-            string timeSlot = "";
             string startTime = "";
             string endTime = "";
             startTime = iStartTime.AddMinutes(iMinutes).ToString("HH:mm");
@@ -485,10 +482,9 @@ namespace AgendaMaster
                     if (syncAgendaSlideTags == true) { AMSlideTags_SyncList(oPresentation, false, false, false, false, false); }
                     for (int iRow = 1; iRow < Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags.Count; iRow++)
                     {
-                        String results;
                         // Only agenda points and ToC slides get a row; other slide types are left
                         // out of the navigation list.
-                        switch (results = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iRow].AgendaSlideType)
+                        switch (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[iRow].AgendaSlideType)
                         {
                             case "Agenda":
                                 lv.Items.Add(new ListViewItem(new string[] {

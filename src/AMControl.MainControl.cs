@@ -55,7 +55,6 @@ namespace AgendaMaster
             PowerPoint.Slide oSlide;            
 
             Int32 i = 0;
-            Int32 iIndex = 0;
             // A design must be selected in the combo box before this runs.
             Int32 DesignId = GetDesignId_By_DesignNameCB(cbAMDesigns.SelectedItem.ToString());
             Int32 LayoutID = 0;
@@ -391,7 +390,7 @@ namespace AgendaMaster
             // Ceiling division in integers, so the later Math.Ceiling has nothing left to round.
             // For example, 23 points at 10 per slide gives (23 + 10 - 1) / 10 = 3 pages.
             // A ToC without points still gets its one page.
-            formattedNumber = (decimal)((AgendaPointsFullToC + AgendaPointsPerToC - 1) / AgendaPointsPerToC);
+            formattedNumber = (AgendaPointsFullToC + AgendaPointsPerToC - 1) / AgendaPointsPerToC;
             formattedNumber = Math.Max(1m, Math.Ceiling(formattedNumber));
             TotalToCPages = Convert.ToInt16(formattedNumber);
             TotalToCPages_Current = TotalToCPages;
@@ -408,7 +407,7 @@ namespace AgendaMaster
                     // Optimal distribution spreads the points evenly over the pages instead of
                     // filling each page to the maximum. For example, 23 points on 3 pages gives
                     // ceil(23 / 3) = 8 on the first page.
-                    AgendaPointsCurrent = (decimal)AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
+                    AgendaPointsCurrent = AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
                     AgendaPointsCurrent = Math.Ceiling(AgendaPointsCurrent);
                 }
             }
@@ -437,7 +436,7 @@ namespace AgendaMaster
                         // Recomputed for every page from what is still left. Continuing the
                         // example, 15 points on 2 pages gives 8, then 7 points on 1 page gives 7,
                         // so 23 points are split 8/8/7 instead of 10/10/3.
-                        AgendaPointsCurrent = (decimal)AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
+                        AgendaPointsCurrent = AgendaPointsFullToC / Convert.ToDecimal(TotalToCPages_Current);
                         AgendaPointsCurrent = Math.Ceiling(AgendaPointsCurrent);
                     }
 
@@ -582,7 +581,7 @@ namespace AgendaMaster
             AMStatistics_Add("AMControl", "AMMain_CreateToC_Slide", oSlide.SlideNumber);
             List<string> arrToCShapesToGroup = new List<string>();
 
-            int arrShapeCurrentObject = 0;
+            int ShapeGroupID = 0;
             int AgendaPointSlideIDCurrent = 0;
 
             double AgendaPointShapeHeight = 0;
@@ -591,7 +590,7 @@ namespace AgendaMaster
             arrToCShapesToGroup.Clear();
             int AgendaPoint = 1;
             int LayoutGap = System.Convert.ToInt32(numHorizontalGapSize.Value);
-            GetShapeGroupID(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaSlideType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType, "", "", amSlideTagId, AgendaPointSlideIDCurrent, ref arrShapeCurrentObject);
+            GetShapeGroupID(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaSlideType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType, Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType, "", "", amSlideTagId, AgendaPointSlideIDCurrent, ref ShapeGroupID);
 
             double ShapeTop = 0.0d;
 
@@ -623,7 +622,7 @@ namespace AgendaMaster
                             if (CreateSubPages == "")
                             {
 
-                                CreateShape_Header_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref arrShapeCurrentObject, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
+                                CreateShape_Header_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref ShapeGroupID, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
                             }
                         }
 
@@ -710,12 +709,12 @@ namespace AgendaMaster
                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType,
                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].LayoutType,
                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AgendaPointSlideIDCurrent].AgendaPointType,
-                            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AgendaPointSlideIDCurrent].LayoutType, amSlideTagId, AgendaPointSlideIDCurrent, ref arrShapeCurrentObject);
+                            Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AgendaPointSlideIDCurrent].LayoutType, amSlideTagId, AgendaPointSlideIDCurrent, ref ShapeGroupID);
 
 
                         // Height tally in points: each row's height plus the gap. It is compared
                         // with the maximum height below.
-                        CurrentTop = CurrentTop + (Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, 0, 9])) + LayoutGap;
+                        CurrentTop = CurrentTop + (Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, 0, 9])) + LayoutGap;
 
                         if ((Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].ToCPagesBy == 3) || (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].ToCPagesBy == 4))
                         {
@@ -757,28 +756,28 @@ namespace AgendaMaster
                         for (int i = 0; i < 9; i++)
 
                         {
-                            if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 1]) == true)
+                            if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 1]) == true)
                             {
-                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 2]) == true)
+                                if (Convert.ToBoolean(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 2]) == true)
                                 {
                                     // The first shape drawn on a page without a header sets its
                                     // starting top.
                                     if (ShapeTop == 0)
                                     {
                                         ShapeTop = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[0, i, 4]);
-                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 6]);
+                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 6]);
                                     }
                                     // The row advances by its tallest shape, so shapes of
                                     // different heights do not overlap the next row.
-                                    if ((float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 6]) > AgendaPointShapeHeight)
+                                    if ((float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 6]) > AgendaPointShapeHeight)
                                     {
-                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[arrShapeCurrentObject, i, 6]);
+                                        AgendaPointShapeHeight = (float)Convert.ToDouble(amLayouts[LayoutID].ArrShapeSettings_ToC[ShapeGroupID, i, 6]);
                                     }
                                     // In "X" mode the loop only measures where pages break. No
                                     // shapes are drawn.
                                     if (CreateSubPages == "")
                                     {
-                                        CreateShape_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref arrShapeCurrentObject, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
+                                        CreateShape_ToC(ref oSlide, amSlideTagId, ref LayoutID, ref ShapeGroupID, ref arrToCShapesToGroup, AgendaPointSlideIDCurrent, i, ref ShapeTop);
                                     }                                    
 
                                 }

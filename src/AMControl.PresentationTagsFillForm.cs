@@ -74,8 +74,8 @@ namespace AgendaMaster
             }
             
 
-            this.numHorizontalGapSize.Value = (decimal)amPresentationTags[0].Sizing_HorizontalGapSize;
-            this.numVerticalGapSize.Value = (decimal)amPresentationTags[0].Sizing_VerticalGapSize;
+            this.numHorizontalGapSize.Value = amPresentationTags[0].Sizing_HorizontalGapSize;
+            this.numVerticalGapSize.Value = amPresentationTags[0].Sizing_VerticalGapSize;
             this.cbCustomColumn.Checked = amPresentationTags[0].CustomColumn;
             this.txtCustomColumn_Name.Text = amPresentationTags[0].CustomColumn_Name;
 
@@ -85,7 +85,7 @@ namespace AgendaMaster
             AMPresentationTags_FillForm_ColumnsAgenda(ref Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amPresentationTags);
 
             // A stored start number that does not parse as an integer falls back to 1.
-            this.AgendaSlideStartNumber.Value = (decimal)IsInteger(amPresentationTags[0].Numbering_AgendaSlideStartNumber.ToString(), 1);
+            this.AgendaSlideStartNumber.Value = IsInteger(amPresentationTags[0].Numbering_AgendaSlideStartNumber.ToString(), 1);
             if (amPresentationTags[0].Hyperlinks_HyperlinkColumnSelection != null & amPresentationTags[0].Hyperlinks_HyperlinkColumnSelection != "")
             {
                 this.cbHyperlinkColumnSelection.SelectedItem = amPresentationTags[0].Hyperlinks_HyperlinkColumnSelection.ToString();
@@ -324,7 +324,6 @@ namespace AgendaMaster
         /// </summary>
         public void AMPresentationTags_SetPresentationLastStatus(ref List<AMPresentationTags> amPresentationTags)
         {
-            Microsoft.Office.Interop.PowerPoint.Application PowerPointApplication = Globals.ThisAddIn.Application;
             Microsoft.Office.Interop.PowerPoint.Presentation oPresentation = Globals.ThisAddIn.Application.ActivePresentation;
             
             if (amPresentationTags[0].SetPresentationLastStatus)
@@ -385,20 +384,20 @@ namespace AgendaMaster
                                 }
                             }
                             break;
-                        case 4: // Selected Agenda Points for Cascaded Agenda Points
-                            string CasacadingConditionvalues = IsString(LastStatus[x], "");
-                            if (CasacadingConditionvalues != null & CasacadingConditionvalues != "")
+                        case 4: // Expanded or collapsed menus
+                            string MenueExpandCollapseItems = IsString(LastStatus[x], "");
+                            if (MenueExpandCollapseItems != null & MenueExpandCollapseItems != "")
                             {
-                                string[] CondValues = CasacadingConditionvalues.Split(new string[] { "|rrr|nnn|" }, StringSplitOptions.None);
-                                for (int xIndex = 0; xIndex < CondValues.Length; xIndex++)
+                                string[] MenueExpandCollapseEntries = MenueExpandCollapseItems.Split(new string[] { "|rrr|nnn|" }, StringSplitOptions.None);
+                                for (int xIndex = 0; xIndex < MenueExpandCollapseEntries.Length; xIndex++)
                                 {
-                                    string CasacadingConditionvalue = IsString(CondValues[xIndex], "");
-                                    if (CasacadingConditionvalue != null & CasacadingConditionvalue != "")
+                                    string MenueExpandCollapseEntry = IsString(MenueExpandCollapseEntries[xIndex], "");
+                                    if (MenueExpandCollapseEntry != null & MenueExpandCollapseEntry != "")
                                     {
                                         // Each entry is "menu|rrrr|nnnn|flag", for example
                                         // "MenuA|rrrr|nnnn|true" expands MenuA; entries that do
                                         // not split into exactly two parts are skipped.
-                                        string[] MenueExpandCollapseValues = CasacadingConditionvalue.Split(new string[] { "|rrrr|nnnn|" }, StringSplitOptions.None);
+                                        string[] MenueExpandCollapseValues = MenueExpandCollapseEntry.Split(new string[] { "|rrrr|nnnn|" }, StringSplitOptions.None);
                                         if (MenueExpandCollapseValues.Length == 2)
                                         {
                                             for (int MenueId = amMenue_ExpandCollapse.Count - 1; MenueId >= 0; MenueId--)
