@@ -322,8 +322,6 @@ namespace AgendaMaster
         {
             AMStatistics_Add("AMDesignLayout", "ReadLayouts", 0);
 
-            // This removes only the earlier entries of the design being read.
-            amLayouts.RemoveAll(l => l.DesignIndex == oDesign.Index);
             foreach (PowerPoint.CustomLayout oLayout in oDesign.SlideMaster.CustomLayouts)
             {
                 // Layouts with Index 1 and 2 are skipped. A name must be longer than the

@@ -80,8 +80,8 @@ namespace AgendaMaster
             DateTime dtAgendaPointTimeSlot_Inkl_Minute0 = new DateTime(dtAgendaPointTimeSlot.Year, dtAgendaPointTimeSlot.Month, dtAgendaPointTimeSlot.Day, dtAgendaPointTimeSlot.Hour, dtAgendaPointTimeSlot.Minute, 0);
 
             // The totals on entry 0 are zeroed because this method is called again on the same
-            // list. The DoNotShow totals on entry 0 are not
-            // reset here, so they keep adding up from whatever value they had on entry.
+            // list. The DoNotShow totals on entry 0 are not reset here, so they keep adding up
+            // from whatever value they had on entry.
             amSlideTags[0].TotalDuration = 0;
             amSlideTags[0].TotalTitleSlides = 0;
             amSlideTags[0].TotalToCsMain = 0;

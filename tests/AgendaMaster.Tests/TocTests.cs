@@ -12,17 +12,22 @@ namespace AgendaMaster.Tests
         internal static Presentation ToCAfterTitle(out AMControl pane, string splitMode, string perPage, int maxHeightCm)
         {
             Presentation pres = AgendaTests.ThreePoints(out pane);
-            AMControl p = pane;
+            ToCAfterTitle(pres, pane, splitMode, perPage, maxHeightCm, false);
+            return pres;
+        }
+
+        static void ToCAfterTitle(Presentation pres, AMControl pane, string splitMode, string perPage, int maxHeightCm, bool optimal)
+        {
             Office.Run(() => pres.Slides[1].Select());
             pane.ClickOn("lblToC_Settings");
             Office.Run(() =>
             {
-                p.Find<RadioButton>(splitMode).Checked = true;
-                p.Find<ComboBox>("cbAgendaPointsPerToCSlide").SelectedItem = perPage;
-                p.Find<NumericUpDown>("numToCMaxHeight").Value = maxHeightCm;
+                pane.Find<RadioButton>(splitMode).Checked = true;
+                pane.Find<ComboBox>("cbAgendaPointsPerToCSlide").SelectedItem = perPage;
+                pane.Find<NumericUpDown>("numToCMaxHeight").Value = maxHeightCm;
+                pane.Find<CheckBox>("chOptimalToCDistribution").Checked = optimal;
             });
             pane.Press("btnToC_Settings_Menue_TableOfContent_Controls_Create");
-            return pres;
         }
 
         [Fact]
@@ -82,24 +87,25 @@ namespace AgendaMaster.Tests
         }
 
         [Theory]
-        [InlineData(4, "3,2,2")]
-        [InlineData(-3, "0")]
-        public void PageSplitting_Optimal_SpreadsThePointsEvenly(int morePoints, string rowsPerPage)
+        [InlineData(7, "3,2,2")]
+        [InlineData(0, "0")]
+        public void PageSplitting_Optimal_SpreadsThePointsEvenly(int points, string rowsPerPage)
         {
             // Even distribution: 7 rows at 3 a page give 3, 2 and 2; a deck without points still gets its page.
-            Presentation pres = morePoints < 0 ? Office.NewPresentation() : AgendaTests.ThreePoints(out _);
-            AMControl pane = Office.Pane;
-            pane.License("Pro");
-            for (int i = 0; i < morePoints; i++) Office.CreateAgendaPoint(pane, "Main", "Point " + i, "Dan", "5");
-            Office.Run(() => pres.Slides[1].Select());
-            pane.ClickOn("lblToC_Settings");
-            Office.Run(() =>
+            AMControl pane;
+            Presentation pres;
+            if (points == 0)
             {
-                pane.Find<RadioButton>("rbToC_PageSplit_ByAgendaPoints").Checked = true;
-                pane.Find<ComboBox>("cbAgendaPointsPerToCSlide").SelectedItem = "3";
-                pane.Find<CheckBox>("chOptimalToCDistribution").Checked = true;
-            });
-            pane.Press("btnToC_Settings_Menue_TableOfContent_Controls_Create");
+                pres = Office.NewPresentation();
+                pane = Office.Pane;
+                pane.License("Pro");
+            }
+            else
+            {
+                pres = AgendaTests.ThreePoints(out pane);
+            }
+            for (int i = 3; i < points; i++) Office.CreateAgendaPoint(pane, "Main", "Point " + i, "Dan", "5");
+            ToCAfterTitle(pres, pane, "rbToC_PageSplit_ByAgendaPoints", "3", 10, true);
             int pages = rowsPerPage.Split(',').Length;
 
             Assert.Equal(rowsPerPage, string.Join(",", Enumerable.Range(2, pages).Select(i => Office.ListRows(pres, i).Length)));
