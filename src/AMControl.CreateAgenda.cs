@@ -77,7 +77,9 @@ namespace AgendaMaster
             // limited to the parent's range, from parent+1 to parent+HighestAgendaPointsSub.
             if (GlobAgendaPointsAgendaPointShowSubPoints == 2 & Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointType == "Sub")    // If GlobAgendaPointsAgendaPointShowSubPoints = not relevant  & this is an subpoint
             {
-                MainParentId = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].MainParentId;
+                // A missing parent (-1) reads the totals entry 0 like a parent of 0; the fallback
+                // below rebuilds the parent's values for both.
+                MainParentId = Math.Max(Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].MainParentId, 0);
 
                 // Forced to 1 so that AMMain_CreateAgenda_ByNumber matches on
                 // AgendaPointNumber_InklSub and starts at MainParentId.
@@ -87,8 +89,8 @@ namespace AgendaMaster
 
                 var MainParentAgenDaPointNumber = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[MainParentId].AgendaPointNumber_InklSub;
                 // Position of the current sub-point inside its parent's run, counted from 1.
-                // Example: sub 6 under parent 4 gives 2. In the fallback path this value still
-                // uses tag 0 or a negative index as the parent.
+                // Example: sub 6 under parent 4 gives 2. The fallback path computes it again
+                // from the parent it finds.
                 var LastAgendaPointNumber = Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[amSlideTagId].AgendaPointNumber_InklSub -
                                             Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[MainParentId].AgendaPointNumber_InklSub;
 
@@ -120,6 +122,7 @@ namespace AgendaMaster
                     // point 7 with two preceding subs gives a count of 3, so the parent number is
                     // 7 - 3 = 4.
                     MainParentAgenDaPointNumber = AgendaPointNumber - HighestAgendaPointsSub;
+                    LastAgendaPointNumber = AgendaPointNumber - MainParentAgenDaPointNumber;
 
                     int amSlideTagId_Sck;
 

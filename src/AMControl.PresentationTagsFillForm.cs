@@ -603,7 +603,8 @@ namespace AgendaMaster
 
         /// <summary>
         /// Removes sections by type: "All" deletes every section, "Main" or "Sub" only those whose
-        /// first slide is an agenda slide of that point type.
+        /// first slide is an agenda slide of that point type. An empty section has no first slide
+        /// (-1) and is kept.
         /// </summary>
         public void removeSections(Microsoft.Office.Interop.PowerPoint.Presentation oPresentation, string AgendaPointType)
         {
@@ -639,7 +640,8 @@ namespace AgendaMaster
                 {
                     if (
                         AgendaPointType == "All"
-                        || (Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(oPresentation.Slides[oSectionProperties.FirstSlide(xSection)].SlideID)].AgendaSlideType == "Agenda"
+                        || (oSectionProperties.FirstSlide(xSection) > 0
+                            && Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(oPresentation.Slides[oSectionProperties.FirstSlide(xSection)].SlideID)].AgendaSlideType == "Agenda"
                             & Globals.ThisAddIn.amPresentations[Globals.ThisAddIn.amPresentationId].amSlideTags[AMSlideTags_GetIndex_BySlideID(oPresentation.Slides[oSectionProperties.FirstSlide(xSection)].SlideID)].AgendaPointType == AgendaPointType)
                        )
                     {

@@ -584,7 +584,7 @@ namespace AgendaMaster.AMClasses
                         if (newAMSlideTags != selectedAMSlideTagsIndex)
                         {
                             itemsToMove = AMMultiEdit_GetNextAMSlideTagsIndex(newAMSlideTags, "UP", moveType, true, "INDEX");
-                            itemsToMove_Down = 1 + amSlideTags[selectedAMSlideTagsIndex].TotalToCsSub;
+                            itemsToMove_Down = 1 + amSlideTags[newAMSlideTags].TotalToCsSub;
                             AMMultiEdit_MoveRow(newAMSlideTags, itemsToMove, newSelectRowIndex, itemsToMove_Down, false, -1);
                             newSelectRowIndex = AMMultiEdit_GetSelectRowIndex(selectedAMSlideTagsIndex, itemsToMove_Down);
                             AMMultiEdit_SelectRow(newSelectRowIndex, 4);
@@ -598,15 +598,14 @@ namespace AgendaMaster.AMClasses
                         AMMultiEdit_SelectRow(newSelectRowIndex, 4);
                         break;
                     case "single":
-                        // For the top grid row there is no row above it, so the row's own list
-                        // position is used as the target.
+                        // The following entry goes in at the selected row's own list position.
                         if (selectedRowIndex == 0)
                         {
                             itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
                         }
                         else
                         {
-                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex - 1].Value);
+                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
                         }
                         AMMultiEdit_MoveRow(newAMSlideTags, itemsToMove, newSelectRowIndex, itemsToMove_Down, false, -1);
                         newSelectRowIndex = AMMultiEdit_GetSelectRowIndex(selectedAMSlideTagsIndex, itemsToMove_Down);

@@ -131,6 +131,17 @@ namespace AgendaMaster.Tests
             Assert.Equal("1:Default Section | 3:1 - Kick-off | 5:2 - Wrap-up", Sections());
         }
 
+        // The user deleted Budget's slide, leaving its section empty: unticking Main still removes Kick-off's section.
+        [Fact]
+        public void J28_Sections_RemovedWhenUnticked_PastAnEmptySection()
+        {
+            Tick("cbGlobalCreateSectionsMain", true);
+            Tick("cbGlobalCreateSectionsSub", true);
+            Office.Run(() => pres.Slides[4].Delete());
+            Tick("cbGlobalCreateSectionsMain", false);
+            Assert.Equal("1:Default Section | -1:1.1 - Budget", Sections());
+        }
+
         // Answering No puts the choice back and changes nothing.
         [Theory]
         [InlineData("cbHyperlinkColumnSelection", "All", 2, "AgendaPoint_3_ShapeName_AgendaPointID")]

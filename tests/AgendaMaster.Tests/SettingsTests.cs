@@ -334,6 +334,25 @@ namespace AgendaMaster.Tests
             Assert.Equal(list, string.Join(",", Column(pres, belowToC ? 5 : 4, "AgendaPointDescription")));
         }
 
+        // Sub points S1–S5 right after a ToC have no main point above them: the middle window still centres S3.
+        [Fact]
+        public void J32_MiddlePosition_SubPointsWithoutMainPoint_CentreTheCurrentOne()
+        {
+            Presentation pres = Office.NewPresentation();
+            AMControl pane = Office.Pane;
+            pane.License("Pro");
+            Office.CreateAgendaPoint(pane, "Main", "A", "Ann", "10");
+            Office.Click("btnTableOfContent_Create");
+            foreach (string point in new[] { "S1", "S2", "S3", "S4", "S5" }) Office.CreateAgendaPoint(pane, "Sub", point, "Bob", "10");
+            Office.Run(() =>
+            {
+                pane.Find<ComboBox>("cbAgendaPointsPerSlide").SelectedItem = "3";
+                pane.Find<ComboBox>("cbAgendaPointsShowCurrentAgendaPoint").SelectedItem = "middle";
+            });
+            pane.Press(Update);
+            Assert.Equal("...,S3,...", string.Join(",", Column(pres, 6, "AgendaPointDescription")));
+        }
+
         [Fact]
         public void J32_SubPointDisplay_ShowsSubPointsOnEveryAgendaSlide()
         {

@@ -135,6 +135,33 @@ namespace AgendaMaster.Tests
             Office.Run(() => form.Close());
         }
 
+        // Single Slide with the slides shown: the entry after the selected row goes above it, a paged ToC with
+        // its hidden page (which the refresh makes anew). Decks: title, Kick-off, Budget, Wrap-up; or title,
+        // ToC of two pages, the three points, where the title moves down twice.
+        [Theory]
+        [InlineData(false, "2", "0,1,3,2")]
+        [InlineData(true, "0,1", "1,3,0,4,5")]
+        public void J15_MultiEdit_SingleSlide_MoveDown_SwapsWithTheFollowingEntry(bool pagedToC, string rows, string order)
+        {
+            Presentation pres = pagedToC ? TocTests.ToCAfterTitle(out _, "rbToC_PageSplit_ByAgendaPoints", "2", 10) : Office.AgendaDeck(out _);
+            string[] ids = SlideIds(pres);
+            Office.Click("btnAgendaSlides_MultiEdit");
+            Form form = OpenForm("AMMultiEdit");
+            DataGridView grid = In<DataGridView>(form, "AMMultiEdit_DataGrid");
+            Office.Run(() =>
+            {
+                In<CheckBox>(form, "cbSingleSlide").Checked = true;
+                foreach (string row in rows.Split(','))
+                {
+                    grid.CurrentCell = grid["AgendaPointDescription", int.Parse(row)];
+                    In<Button>(form, "btnMove_Down").PerformClick();
+                }
+                In<Button>(form, "btnMultiEdit_Update").PerformClick();
+            });
+
+            Assert.Equal(order.Split(',').Select(i => ids[int.Parse(i)]), SlideIds(pres).Where(ids.Contains));
+        }
+
         [Fact]
         public void J15_MultiEdit_UntickingManualTitle_RestoresTheTitle()
         {
