@@ -599,14 +599,7 @@ namespace AgendaMaster.AMClasses
                         break;
                     case "single":
                         // The following entry goes in at the selected row's own list position.
-                        if (selectedRowIndex == 0)
-                        {
-                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
-                        }
-                        else
-                        {
-                            itemsToMove = Convert.ToInt32(AMMultiEdit_DataGrid["amSlideTagsIndex", selectedRowIndex].Value);
-                        }
+                        itemsToMove = selectedAMSlideTagsIndex;
                         AMMultiEdit_MoveRow(newAMSlideTags, itemsToMove, newSelectRowIndex, itemsToMove_Down, false, -1);
                         newSelectRowIndex = AMMultiEdit_GetSelectRowIndex(selectedAMSlideTagsIndex, itemsToMove_Down);
                         AMMultiEdit_SelectRow(newSelectRowIndex, 4);
